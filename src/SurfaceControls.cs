@@ -1,0 +1,19 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class SurfaceControls {
+	internal static Dictionary<string, SurfaceController> controls = new Dictionary<string, SurfaceController>();
+
+	/// <summary>
+	/// Throws if no surface with this name is registered.
+	/// </summary>
+	public static bool GetButtonDown(string name) {
+		return controls[name].justPressed;
+	}
+	public static bool GetButton(string name) {
+		return controls[name].isPressed;
+	}
+	public static bool GetButtonUp(string name) {
+		return controls[name].justUnpressed;
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Holoville.HOTween;
+using Holoville.HOTween.Core;
+using UnityEngine;
+
+/// <summary>
+/// Ties a HOTween tweener to one game state. The tweener pauses when the state leaves mode and
+/// plays again when it returns.
+/// </summary>
+public class Tween
+{
+	Holoville.HOTween.Tweener tweener;
+	ActiveState mode;
+	bool iP2;
+	bool iP3;
+	
+	public static Holoville.HOTween.Tweener to(object p_target, float p_duration, TweenParms p_parms, ActiveState mode = ActiveState.Play) {
+		Holoville.HOTween.Tweener tweener = HOTween.To(p_target,p_duration,p_parms);
+		// A mode of 0 skips the binding, so the tweener ignores state changes.
+		if(mode != 0)
+			new Tween(tweener, mode);
+		return tweener;
+	}
+	
+	private Tween(Holoville.HOTween.Tweener tweener,ActiveState mode = ActiveState.Play)
+	{
+		PuppetMaster.OnChangeGameState += new EventHandler(OnChangeGameState);
+		this.tweener = tweener;
+		this.mode = mode;
+	}
+	
+	private void OnChangeGameState(object sender, EventArgs e) {
+		ActiveEvent ae = ((ActiveEvent)e);
+		
+		if(mode == ae.str) {
+			if(iP2) {
+				
+				iP2 = false;
+				if(!iP3)
+					tweener.Play();
+				
+			}
+		} else {
+			if(!iP2) {
+				iP2 = true;
+				// iP3 records whether the tweener was already paused, so returning to mode won't
+				// resume a tween paused elsewhere.
+				iP3 = tweener.isPaused;
+				tweener.Pause();
+			}
+		}
+	}
+}
