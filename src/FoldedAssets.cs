@@ -33,7 +33,7 @@ public class FoldedAssets : MonoBehaviour {
 	public static void onUpdateFolded()
 	{
 		// The unload runs one step later through PuppetMaster.
-		PuppetMaster.WaitToDo(()=> Resources.UnloadUnusedAssets(), 1, Timeline.time.ActiveState.Generic);
+		PuppetMaster.WaitToDo(()=> Resources.UnloadUnusedAssets(), 1, ActiveState.Generic);
 	}
 
 	void Update () 

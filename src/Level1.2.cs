@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// those same indices. Every list is built anew on each call, so nothing carries over from an
 /// earlier run.
 /// </summary>
-public class Level1 : BasicLevel 
+public partial class Level1 : BasicLevel 
 {
 	/// <summary>
 	/// This method reads spawnSpanArray at indices 0 to 29 and bFSpd at indices 0 to 5, so both
@@ -1980,23 +1980,23 @@ public class Level1 : BasicLevel
 		stepsThreatening = new List<List<BC>> {stepThreatening0, new List<BC>()} ;
 
 		//TIME SETUP
-		float step1Time = 0;
+		int step1Time = 0;
 		// Door times are running sums of spawnSpanArray, so each one includes every span before
 		// it. The thirty waves are grouped into stages of 2, 2, 2 and 2, then six stages of 3,
 		// then a last stage of 4: 8 + 18 + 4 = 30 spans, one per wave. With every span set to 20,
 		// step1Time is 40, step4Time is 160, step5Time is 220, step10Time is 520 and totalTime is
 		// 600.
 		step1Time += spawnSpanArray[0]+spawnSpanArray[1];
-		float step2Time = step1Time+spawnSpanArray[2]+spawnSpanArray[3];
-		float step3Time = step2Time+spawnSpanArray[4]+spawnSpanArray[5];
-		float step4Time = step3Time+spawnSpanArray[6]+spawnSpanArray[7];
+		int step2Time = step1Time+spawnSpanArray[2]+spawnSpanArray[3];
+		int step3Time = step2Time+spawnSpanArray[4]+spawnSpanArray[5];
+		int step4Time = step3Time+spawnSpanArray[6]+spawnSpanArray[7];
 		// From here, stages are three waves long instead of two.
-		float step5Time = step4Time+spawnSpanArray[8]+spawnSpanArray[9]+spawnSpanArray[10];
-		float step6Time = step5Time+spawnSpanArray[11]+spawnSpanArray[12]+spawnSpanArray[13];
-		float step7Time = step6Time+spawnSpanArray[14]+spawnSpanArray[15]+spawnSpanArray[16];
-		float step8Time = step7Time+spawnSpanArray[17]+spawnSpanArray[18]+spawnSpanArray[19];
-		float step9Time = step8Time+spawnSpanArray[20]+spawnSpanArray[21]+spawnSpanArray[22];
-		float step10Time = step9Time+spawnSpanArray[23]+spawnSpanArray[24]+spawnSpanArray[25];
+		int step5Time = step4Time+spawnSpanArray[8]+spawnSpanArray[9]+spawnSpanArray[10];
+		int step6Time = step5Time+spawnSpanArray[11]+spawnSpanArray[12]+spawnSpanArray[13];
+		int step7Time = step6Time+spawnSpanArray[14]+spawnSpanArray[15]+spawnSpanArray[16];
+		int step8Time = step7Time+spawnSpanArray[17]+spawnSpanArray[18]+spawnSpanArray[19];
+		int step9Time = step8Time+spawnSpanArray[20]+spawnSpanArray[21]+spawnSpanArray[22];
+		int step10Time = step9Time+spawnSpanArray[23]+spawnSpanArray[24]+spawnSpanArray[25];
 		// totalTime ends with the final four-wave stage, spans 26 to 29, and covers all thirty
 		// waves but not the boss wave. The events list below puts a door at each of step1Time to
 		// step10Time and at totalTime, and puts enterBoss 4 after totalTime. The doors array

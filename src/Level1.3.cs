@@ -57,7 +57,7 @@ public partial class Level1 : BasicLevel
     // Fliers take their fourth argument from bFSpd[5] rather than a literal, so changing that one
     // entry changes every flier in this method. A solo flier leaves the side argument empty, while
     // paired fliers pass "right" and "left".
-    svoList6.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList6.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList6.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]
     {
       "basicLvX"
@@ -75,7 +75,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList9.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList9.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList9.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]
     {
       "basicLvX"
@@ -93,12 +93,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList12.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList12.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList13 = svoList12;
     svoList11.Add(svoList13);
     List<List<SVO>> svoList14 = svoList1;
     // Block 0 takes spawnSpanArrayInfinite[0], the same span entry dangerous block 0 uses.
-    bcList.Add(new BC(svoList14, this.spawnSpanArrayInfinite[0]));
+    bcList.Add(new BC(svoList14, spawnSpanArrayInfinite[0]));
     // Harmless block 1, triple 3-5 (t = 1). From here on each block has seven groups in a fixed
     // order: all basic, the three one-flier groups, then the three two-flier groups.
     List<List<SVO>> svoList15 = new List<List<SVO>>();
@@ -120,7 +120,7 @@ public partial class Level1 : BasicLevel
     svoList16.Add(svoList18);
     List<List<SVO>> svoList19 = svoList15;
     List<SVO> svoList20 = new List<SVO>();
-    svoList20.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList20.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList20.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
@@ -137,7 +137,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList23.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList23.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList23.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -154,7 +154,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList26.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList26.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList27 = svoList26;
     svoList25.Add(svoList27);
     List<List<SVO>> svoList28 = svoList15;
@@ -162,8 +162,8 @@ public partial class Level1 : BasicLevel
     // three groups cover slot pairs 0-1, 0-2 and 1-2, which in this block means delays 3 and 4,
     // then 3 and 5, then 4 and 5.
     List<SVO> svoList29 = new List<SVO>();
-    svoList29.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList29.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList29.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList29.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList29.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -172,12 +172,12 @@ public partial class Level1 : BasicLevel
     svoList28.Add(svoList30);
     List<List<SVO>> svoList31 = svoList15;
     List<SVO> svoList32 = new List<SVO>();
-    svoList32.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList32.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList32.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList32.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList32.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList33 = svoList32;
     svoList31.Add(svoList33);
     List<List<SVO>> svoList34 = svoList15;
@@ -186,12 +186,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList35.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList35.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList35.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList35.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList36 = svoList35;
     svoList34.Add(svoList36);
     List<List<SVO>> svoList37 = svoList15;
-    bcList.Add(new BC(svoList37, this.spawnSpanArrayInfinite[1]));
+    bcList.Add(new BC(svoList37, spawnSpanArrayInfinite[1]));
     // Harmless block 2, triple 0-2. It shares block 0's delays but has all seven groups, so it
     // adds the three two-flier groups that block 0 lacks.
     List<List<SVO>> svoList38 = new List<List<SVO>>();
@@ -213,7 +213,7 @@ public partial class Level1 : BasicLevel
     svoList39.Add(svoList41);
     List<List<SVO>> svoList42 = svoList38;
     List<SVO> svoList43 = new List<SVO>();
-    svoList43.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList43.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList43.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]
     {
       "basicLvX"
@@ -230,7 +230,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList46.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList46.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList46.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]
     {
       "basicLvX"
@@ -247,13 +247,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList49.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList49.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList50 = svoList49;
     svoList48.Add(svoList50);
     List<List<SVO>> svoList51 = svoList38;
     List<SVO> svoList52 = new List<SVO>();
-    svoList52.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList52.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList52.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList52.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList52.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]
     {
       "basicLvX"
@@ -262,12 +262,12 @@ public partial class Level1 : BasicLevel
     svoList51.Add(svoList53);
     List<List<SVO>> svoList54 = svoList38;
     List<SVO> svoList55 = new List<SVO>();
-    svoList55.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList55.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList55.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList55.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList55.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList56 = svoList55;
     svoList54.Add(svoList56);
     List<List<SVO>> svoList57 = svoList38;
@@ -276,12 +276,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList58.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList58.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList58.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList58.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList59 = svoList58;
     svoList57.Add(svoList59);
     List<List<SVO>> svoList60 = svoList38;
-    bcList.Add(new BC(svoList60, this.spawnSpanArrayInfinite[2]));
+    bcList.Add(new BC(svoList60, spawnSpanArrayInfinite[2]));
     // Harmless block 3, triple 3-5. It holds the same entries as block 1.
     List<List<SVO>> svoList61 = new List<List<SVO>>();
     List<List<SVO>> svoList62 = svoList61;
@@ -302,7 +302,7 @@ public partial class Level1 : BasicLevel
     svoList62.Add(svoList64);
     List<List<SVO>> svoList65 = svoList61;
     List<SVO> svoList66 = new List<SVO>();
-    svoList66.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList66.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList66.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
@@ -319,7 +319,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList69.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList69.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList69.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -336,13 +336,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList72.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList72.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList73 = svoList72;
     svoList71.Add(svoList73);
     List<List<SVO>> svoList74 = svoList61;
     List<SVO> svoList75 = new List<SVO>();
-    svoList75.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList75.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList75.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList75.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList75.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -351,12 +351,12 @@ public partial class Level1 : BasicLevel
     svoList74.Add(svoList76);
     List<List<SVO>> svoList77 = svoList61;
     List<SVO> svoList78 = new List<SVO>();
-    svoList78.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList78.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList78.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList78.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList78.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList79 = svoList78;
     svoList77.Add(svoList79);
     List<List<SVO>> svoList80 = svoList61;
@@ -365,12 +365,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList81.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList81.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList81.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList81.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList82 = svoList81;
     svoList80.Add(svoList82);
     List<List<SVO>> svoList83 = svoList61;
-    bcList.Add(new BC(svoList83, this.spawnSpanArrayInfinite[3]));
+    bcList.Add(new BC(svoList83, spawnSpanArrayInfinite[3]));
     // Harmless block 4, triple 6-8. This is the first block to read delays 6 to 8.
     List<List<SVO>> svoList84 = new List<List<SVO>>();
     List<List<SVO>> svoList85 = svoList84;
@@ -391,7 +391,7 @@ public partial class Level1 : BasicLevel
     svoList85.Add(svoList87);
     List<List<SVO>> svoList88 = svoList84;
     List<SVO> svoList89 = new List<SVO>();
-    svoList89.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList89.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList89.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
@@ -408,7 +408,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList92.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList92.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList92.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -425,13 +425,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList95.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList95.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList96 = svoList95;
     svoList94.Add(svoList96);
     List<List<SVO>> svoList97 = svoList84;
     List<SVO> svoList98 = new List<SVO>();
-    svoList98.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList98.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList98.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList98.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList98.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -440,12 +440,12 @@ public partial class Level1 : BasicLevel
     svoList97.Add(svoList99);
     List<List<SVO>> svoList100 = svoList84;
     List<SVO> svoList101 = new List<SVO>();
-    svoList101.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList101.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList101.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList101.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList101.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList102 = svoList101;
     svoList100.Add(svoList102);
     List<List<SVO>> svoList103 = svoList84;
@@ -454,12 +454,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList104.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList104.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList104.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList104.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList105 = svoList104;
     svoList103.Add(svoList105);
     List<List<SVO>> svoList106 = svoList84;
-    bcList.Add(new BC(svoList106, this.spawnSpanArrayInfinite[4]));
+    bcList.Add(new BC(svoList106, spawnSpanArrayInfinite[4]));
     // Harmless block 5, triple 0-2. It holds the same entries as block 2.
     List<List<SVO>> svoList107 = new List<List<SVO>>();
     List<List<SVO>> svoList108 = svoList107;
@@ -480,7 +480,7 @@ public partial class Level1 : BasicLevel
     svoList108.Add(svoList110);
     List<List<SVO>> svoList111 = svoList107;
     List<SVO> svoList112 = new List<SVO>();
-    svoList112.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList112.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList112.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]
     {
       "basicLvX"
@@ -497,7 +497,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList115.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList115.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList115.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]
     {
       "basicLvX"
@@ -514,13 +514,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList118.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList118.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList119 = svoList118;
     svoList117.Add(svoList119);
     List<List<SVO>> svoList120 = svoList107;
     List<SVO> svoList121 = new List<SVO>();
-    svoList121.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList121.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList121.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList121.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList121.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]
     {
       "basicLvX"
@@ -529,12 +529,12 @@ public partial class Level1 : BasicLevel
     svoList120.Add(svoList122);
     List<List<SVO>> svoList123 = svoList107;
     List<SVO> svoList124 = new List<SVO>();
-    svoList124.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList124.Add(new SVO(Level1.delaysBasicsInf[0], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList124.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList124.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList124.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList125 = svoList124;
     svoList123.Add(svoList125);
     List<List<SVO>> svoList126 = svoList107;
@@ -543,12 +543,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList127.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList127.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList127.Add(new SVO(Level1.delaysBasicsInf[1], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList127.Add(new SVO(Level1.delaysBasicsInf[2], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList128 = svoList127;
     svoList126.Add(svoList128);
     List<List<SVO>> svoList129 = svoList107;
-    bcList.Add(new BC(svoList129, this.spawnSpanArrayInfinite[5]));
+    bcList.Add(new BC(svoList129, spawnSpanArrayInfinite[5]));
     // Harmless block 6, triple 3-5. It holds the same entries as blocks 1 and 3.
     List<List<SVO>> svoList130 = new List<List<SVO>>();
     List<List<SVO>> svoList131 = svoList130;
@@ -569,7 +569,7 @@ public partial class Level1 : BasicLevel
     svoList131.Add(svoList133);
     List<List<SVO>> svoList134 = svoList130;
     List<SVO> svoList135 = new List<SVO>();
-    svoList135.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList135.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList135.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
@@ -586,7 +586,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList138.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList138.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList138.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -603,13 +603,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList141.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList141.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList142 = svoList141;
     svoList140.Add(svoList142);
     List<List<SVO>> svoList143 = svoList130;
     List<SVO> svoList144 = new List<SVO>();
-    svoList144.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList144.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList144.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList144.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList144.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -618,12 +618,12 @@ public partial class Level1 : BasicLevel
     svoList143.Add(svoList145);
     List<List<SVO>> svoList146 = svoList130;
     List<SVO> svoList147 = new List<SVO>();
-    svoList147.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList147.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList147.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList147.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList147.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList148 = svoList147;
     svoList146.Add(svoList148);
     List<List<SVO>> svoList149 = svoList130;
@@ -632,12 +632,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList150.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList150.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList150.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList150.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList151 = svoList150;
     svoList149.Add(svoList151);
     List<List<SVO>> svoList152 = svoList130;
-    bcList.Add(new BC(svoList152, this.spawnSpanArrayInfinite[6]));
+    bcList.Add(new BC(svoList152, spawnSpanArrayInfinite[6]));
     // Harmless block 7, triple 6-8. It holds the same entries as block 4.
     List<List<SVO>> svoList153 = new List<List<SVO>>();
     List<List<SVO>> svoList154 = svoList153;
@@ -658,7 +658,7 @@ public partial class Level1 : BasicLevel
     svoList154.Add(svoList156);
     List<List<SVO>> svoList157 = svoList153;
     List<SVO> svoList158 = new List<SVO>();
-    svoList158.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList158.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList158.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
@@ -675,7 +675,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList161.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList161.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList161.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -692,13 +692,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList164.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList164.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList165 = svoList164;
     svoList163.Add(svoList165);
     List<List<SVO>> svoList166 = svoList153;
     List<SVO> svoList167 = new List<SVO>();
-    svoList167.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList167.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList167.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList167.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList167.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -707,12 +707,12 @@ public partial class Level1 : BasicLevel
     svoList166.Add(svoList168);
     List<List<SVO>> svoList169 = svoList153;
     List<SVO> svoList170 = new List<SVO>();
-    svoList170.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList170.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList170.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList170.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList170.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList171 = svoList170;
     svoList169.Add(svoList171);
     List<List<SVO>> svoList172 = svoList153;
@@ -721,12 +721,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList173.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList173.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList173.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList173.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList174 = svoList173;
     svoList172.Add(svoList174);
     List<List<SVO>> svoList175 = svoList153;
-    bcList.Add(new BC(svoList175, this.spawnSpanArrayInfinite[7]));
+    bcList.Add(new BC(svoList175, spawnSpanArrayInfinite[7]));
     // Harmless block 8, triple 9-11. This is the first block to read delays 9 to 11, the highest
     // basic delays this method uses.
     List<List<SVO>> svoList176 = new List<List<SVO>>();
@@ -748,7 +748,7 @@ public partial class Level1 : BasicLevel
     svoList177.Add(svoList179);
     List<List<SVO>> svoList180 = svoList176;
     List<SVO> svoList181 = new List<SVO>();
-    svoList181.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList181.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList181.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
@@ -765,7 +765,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList184.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList184.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList184.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -782,13 +782,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList187.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList187.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList188 = svoList187;
     svoList186.Add(svoList188);
     List<List<SVO>> svoList189 = svoList176;
     List<SVO> svoList190 = new List<SVO>();
-    svoList190.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList190.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList190.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList190.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList190.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -797,12 +797,12 @@ public partial class Level1 : BasicLevel
     svoList189.Add(svoList191);
     List<List<SVO>> svoList192 = svoList176;
     List<SVO> svoList193 = new List<SVO>();
-    svoList193.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList193.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList193.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList193.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList193.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList194 = svoList193;
     svoList192.Add(svoList194);
     List<List<SVO>> svoList195 = svoList176;
@@ -811,12 +811,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList196.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList196.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList196.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList196.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList197 = svoList196;
     svoList195.Add(svoList197);
     List<List<SVO>> svoList198 = svoList176;
-    bcList.Add(new BC(svoList198, this.spawnSpanArrayInfinite[8]));
+    bcList.Add(new BC(svoList198, spawnSpanArrayInfinite[8]));
     // Harmless block 9, triple 3-5.
     List<List<SVO>> svoList199 = new List<List<SVO>>();
     List<List<SVO>> svoList200 = svoList199;
@@ -837,7 +837,7 @@ public partial class Level1 : BasicLevel
     svoList200.Add(svoList202);
     List<List<SVO>> svoList203 = svoList199;
     List<SVO> svoList204 = new List<SVO>();
-    svoList204.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList204.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList204.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
@@ -854,7 +854,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList207.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList207.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList207.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -871,13 +871,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList210.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList210.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList211 = svoList210;
     svoList209.Add(svoList211);
     List<List<SVO>> svoList212 = svoList199;
     List<SVO> svoList213 = new List<SVO>();
-    svoList213.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList213.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList213.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList213.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList213.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]
     {
       "basicLvX"
@@ -886,12 +886,12 @@ public partial class Level1 : BasicLevel
     svoList212.Add(svoList214);
     List<List<SVO>> svoList215 = svoList199;
     List<SVO> svoList216 = new List<SVO>();
-    svoList216.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList216.Add(new SVO(Level1.delaysBasicsInf[3], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList216.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList216.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList216.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList217 = svoList216;
     svoList215.Add(svoList217);
     List<List<SVO>> svoList218 = svoList199;
@@ -900,12 +900,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList219.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList219.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList219.Add(new SVO(Level1.delaysBasicsInf[4], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList219.Add(new SVO(Level1.delaysBasicsInf[5], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList220 = svoList219;
     svoList218.Add(svoList220);
     List<List<SVO>> svoList221 = svoList199;
-    bcList.Add(new BC(svoList221, this.spawnSpanArrayInfinite[9]));
+    bcList.Add(new BC(svoList221, spawnSpanArrayInfinite[9]));
     // Harmless block 10, triple 6-8.
     List<List<SVO>> svoList222 = new List<List<SVO>>();
     List<List<SVO>> svoList223 = svoList222;
@@ -926,7 +926,7 @@ public partial class Level1 : BasicLevel
     svoList223.Add(svoList225);
     List<List<SVO>> svoList226 = svoList222;
     List<SVO> svoList227 = new List<SVO>();
-    svoList227.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList227.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList227.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
@@ -943,7 +943,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList230.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList230.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList230.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -960,13 +960,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList233.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList233.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList234 = svoList233;
     svoList232.Add(svoList234);
     List<List<SVO>> svoList235 = svoList222;
     List<SVO> svoList236 = new List<SVO>();
-    svoList236.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList236.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList236.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList236.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList236.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -975,12 +975,12 @@ public partial class Level1 : BasicLevel
     svoList235.Add(svoList237);
     List<List<SVO>> svoList238 = svoList222;
     List<SVO> svoList239 = new List<SVO>();
-    svoList239.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList239.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList239.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList239.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList239.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList240 = svoList239;
     svoList238.Add(svoList240);
     List<List<SVO>> svoList241 = svoList222;
@@ -989,12 +989,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList242.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList242.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList242.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList242.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList243 = svoList242;
     svoList241.Add(svoList243);
     List<List<SVO>> svoList244 = svoList222;
-    bcList.Add(new BC(svoList244, this.spawnSpanArrayInfinite[10]));
+    bcList.Add(new BC(svoList244, spawnSpanArrayInfinite[10]));
     // Harmless block 11, triple 9-11.
     List<List<SVO>> svoList245 = new List<List<SVO>>();
     List<List<SVO>> svoList246 = svoList245;
@@ -1015,7 +1015,7 @@ public partial class Level1 : BasicLevel
     svoList246.Add(svoList248);
     List<List<SVO>> svoList249 = svoList245;
     List<SVO> svoList250 = new List<SVO>();
-    svoList250.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList250.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList250.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
@@ -1032,7 +1032,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList253.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList253.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList253.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -1049,13 +1049,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList256.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList256.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList257 = svoList256;
     svoList255.Add(svoList257);
     List<List<SVO>> svoList258 = svoList245;
     List<SVO> svoList259 = new List<SVO>();
-    svoList259.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList259.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList259.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList259.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList259.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -1064,12 +1064,12 @@ public partial class Level1 : BasicLevel
     svoList258.Add(svoList260);
     List<List<SVO>> svoList261 = svoList245;
     List<SVO> svoList262 = new List<SVO>();
-    svoList262.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList262.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList262.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList262.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList262.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList263 = svoList262;
     svoList261.Add(svoList263);
     List<List<SVO>> svoList264 = svoList245;
@@ -1078,12 +1078,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList265.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList265.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList265.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList265.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList266 = svoList265;
     svoList264.Add(svoList266);
     List<List<SVO>> svoList267 = svoList245;
-    bcList.Add(new BC(svoList267, this.spawnSpanArrayInfinite[11]));
+    bcList.Add(new BC(svoList267, spawnSpanArrayInfinite[11]));
     // Harmless block 12, triple 6-8.
     List<List<SVO>> svoList268 = new List<List<SVO>>();
     List<List<SVO>> svoList269 = svoList268;
@@ -1104,7 +1104,7 @@ public partial class Level1 : BasicLevel
     svoList269.Add(svoList271);
     List<List<SVO>> svoList272 = svoList268;
     List<SVO> svoList273 = new List<SVO>();
-    svoList273.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList273.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList273.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
@@ -1121,7 +1121,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList276.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList276.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList276.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -1138,13 +1138,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList279.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList279.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList280 = svoList279;
     svoList278.Add(svoList280);
     List<List<SVO>> svoList281 = svoList268;
     List<SVO> svoList282 = new List<SVO>();
-    svoList282.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList282.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList282.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList282.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList282.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]
     {
       "basicLvX"
@@ -1153,12 +1153,12 @@ public partial class Level1 : BasicLevel
     svoList281.Add(svoList283);
     List<List<SVO>> svoList284 = svoList268;
     List<SVO> svoList285 = new List<SVO>();
-    svoList285.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList285.Add(new SVO(Level1.delaysBasicsInf[6], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList285.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList285.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList285.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList286 = svoList285;
     svoList284.Add(svoList286);
     List<List<SVO>> svoList287 = svoList268;
@@ -1167,12 +1167,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList288.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList288.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList288.Add(new SVO(Level1.delaysBasicsInf[7], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList288.Add(new SVO(Level1.delaysBasicsInf[8], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList289 = svoList288;
     svoList287.Add(svoList289);
     List<List<SVO>> svoList290 = svoList268;
-    bcList.Add(new BC(svoList290, this.spawnSpanArrayInfinite[12]));
+    bcList.Add(new BC(svoList290, spawnSpanArrayInfinite[12]));
     // Harmless block 13, triple 9-11.
     List<List<SVO>> svoList291 = new List<List<SVO>>();
     List<List<SVO>> svoList292 = svoList291;
@@ -1193,7 +1193,7 @@ public partial class Level1 : BasicLevel
     svoList292.Add(svoList294);
     List<List<SVO>> svoList295 = svoList291;
     List<SVO> svoList296 = new List<SVO>();
-    svoList296.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList296.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList296.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
@@ -1210,7 +1210,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList299.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList299.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList299.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -1227,13 +1227,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList302.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList302.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList303 = svoList302;
     svoList301.Add(svoList303);
     List<List<SVO>> svoList304 = svoList291;
     List<SVO> svoList305 = new List<SVO>();
-    svoList305.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList305.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList305.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList305.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList305.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -1242,12 +1242,12 @@ public partial class Level1 : BasicLevel
     svoList304.Add(svoList306);
     List<List<SVO>> svoList307 = svoList291;
     List<SVO> svoList308 = new List<SVO>();
-    svoList308.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList308.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList308.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList308.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList308.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList309 = svoList308;
     svoList307.Add(svoList309);
     List<List<SVO>> svoList310 = svoList291;
@@ -1256,12 +1256,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList311.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList311.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList311.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList311.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList312 = svoList311;
     svoList310.Add(svoList312);
     List<List<SVO>> svoList313 = svoList291;
-    bcList.Add(new BC(svoList313, this.spawnSpanArrayInfinite[13]));
+    bcList.Add(new BC(svoList313, spawnSpanArrayInfinite[13]));
     // Harmless block 14, triple 9-11. It holds the same entries as block 13 and differs only in
     // taking spawnSpanArrayInfinite[14].
     List<List<SVO>> svoList704 = new List<List<SVO>>();
@@ -1283,7 +1283,7 @@ public partial class Level1 : BasicLevel
     svoList705.Add(svoList707);
     List<List<SVO>> svoList708 = svoList704;
     List<SVO> svoList709 = new List<SVO>();
-    svoList709.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList709.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList709.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
@@ -1300,7 +1300,7 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList712.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList712.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     svoList712.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -1317,13 +1317,13 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList715.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
+    svoList715.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", string.Empty, "240-380"));
     List<SVO> svoList716 = svoList715;
     svoList714.Add(svoList716);
     List<List<SVO>> svoList717 = svoList704;
     List<SVO> svoList718 = new List<SVO>();
-    svoList718.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList718.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList718.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList718.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     svoList718.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]
     {
       "basicLvX"
@@ -1332,12 +1332,12 @@ public partial class Level1 : BasicLevel
     svoList717.Add(svoList719);
     List<List<SVO>> svoList720 = svoList704;
     List<SVO> svoList721 = new List<SVO>();
-    svoList721.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList721.Add(new SVO(Level1.delaysBasicsInf[9], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
     svoList721.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList721.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList721.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList722 = svoList721;
     svoList720.Add(svoList722);
     List<List<SVO>> svoList723 = svoList704;
@@ -1346,12 +1346,12 @@ public partial class Level1 : BasicLevel
     {
       "basicLvX"
     }, "120-600", "aver", "lightAngle", "random", string.Empty, "auto"));
-    svoList724.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "right", "240-380"));
-    svoList724.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", this.bFSpd[5], "10-10", "inward", "left", "240-380"));
+    svoList724.Add(new SVO(Level1.delaysBasicsInf[10], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "right", "240-380"));
+    svoList724.Add(new SVO(Level1.delaysBasicsInf[11], new string[1]{ "flyingLvX" }, "sides", bFSpd[5], "10-10", "inward", "left", "240-380"));
     List<SVO> svoList725 = svoList724;
     svoList723.Add(svoList725);
     List<List<SVO>> svoList726 = svoList704;
-    bcList.Add(new BC(svoList726, this.spawnSpanArrayInfinite[14]));
+    bcList.Add(new BC(svoList726, spawnSpanArrayInfinite[14]));
     // Dangerous block 0. Every dangerous block holds eight one-entry groups in a fixed order:
     // spikeBall, shooter, snake, skeleton, flyingSpike, sideShooter, followShooter, wizard. Each
     // delay index is a per-block base b plus a per-type offset: spikeBall +0, flyingSpike +1,
@@ -1430,7 +1430,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList338 = svoList337;
     svoList336.Add(svoList338);
     List<List<SVO>> svoList339 = svoList314;
-    bcList2.Add(new BC(svoList339, this.spawnSpanArrayInfinite[0]));
+    bcList2.Add(new BC(svoList339, spawnSpanArrayInfinite[0]));
     // Dangerous block 1, b = 2, giving indices 2, 4, 6, 5, 3, 4, 5, 6 in list order.
     List<List<SVO>> svoList340 = new List<List<SVO>>();
     List<List<SVO>> svoList341 = svoList340;
@@ -1498,7 +1498,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList364 = svoList363;
     svoList362.Add(svoList364);
     List<List<SVO>> svoList365 = svoList340;
-    bcList2.Add(new BC(svoList365, this.spawnSpanArrayInfinite[1]));
+    bcList2.Add(new BC(svoList365, spawnSpanArrayInfinite[1]));
     // Dangerous block 2, b = 3 as in block 0. The exception is spikeBall, which takes a literal
     // delay instead of delaysDangerousInf[3].
     List<List<SVO>> svoList366 = new List<List<SVO>>();
@@ -1569,7 +1569,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList390 = svoList389;
     svoList388.Add(svoList390);
     List<List<SVO>> svoList391 = svoList366;
-    bcList2.Add(new BC(svoList391, this.spawnSpanArrayInfinite[2]));
+    bcList2.Add(new BC(svoList391, spawnSpanArrayInfinite[2]));
     // Dangerous block 3, b = 2. It holds the same entries as block 1.
     List<List<SVO>> svoList392 = new List<List<SVO>>();
     List<List<SVO>> svoList393 = svoList392;
@@ -1637,7 +1637,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList416 = svoList415;
     svoList414.Add(svoList416);
     List<List<SVO>> svoList417 = svoList392;
-    bcList2.Add(new BC(svoList417, this.spawnSpanArrayInfinite[3]));
+    bcList2.Add(new BC(svoList417, spawnSpanArrayInfinite[3]));
     // Dangerous block 4, b = 1, giving indices 1, 3, 5, 4, 2, 3, 4, 5.
     List<List<SVO>> svoList418 = new List<List<SVO>>();
     List<List<SVO>> svoList419 = svoList418;
@@ -1705,7 +1705,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList442 = svoList441;
     svoList440.Add(svoList442);
     List<List<SVO>> svoList443 = svoList418;
-    bcList2.Add(new BC(svoList443, this.spawnSpanArrayInfinite[4]));
+    bcList2.Add(new BC(svoList443, spawnSpanArrayInfinite[4]));
     // Dangerous block 5, b = 3. As in block 2, spikeBall takes the literal delay instead of
     // delaysDangerousInf[3].
     List<List<SVO>> svoList444 = new List<List<SVO>>();
@@ -1775,7 +1775,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList468 = svoList467;
     svoList466.Add(svoList468);
     List<List<SVO>> svoList469 = svoList444;
-    bcList2.Add(new BC(svoList469, this.spawnSpanArrayInfinite[5]));
+    bcList2.Add(new BC(svoList469, spawnSpanArrayInfinite[5]));
     // Dangerous block 6, b = 2.
     List<List<SVO>> svoList470 = new List<List<SVO>>();
     List<List<SVO>> svoList471 = svoList470;
@@ -1843,7 +1843,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList494 = svoList493;
     svoList492.Add(svoList494);
     List<List<SVO>> svoList495 = svoList470;
-    bcList2.Add(new BC(svoList495, this.spawnSpanArrayInfinite[6]));
+    bcList2.Add(new BC(svoList495, spawnSpanArrayInfinite[6]));
     // Dangerous block 7, b = 1.
     List<List<SVO>> svoList496 = new List<List<SVO>>();
     List<List<SVO>> svoList497 = svoList496;
@@ -1911,7 +1911,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList520 = svoList519;
     svoList518.Add(svoList520);
     List<List<SVO>> svoList521 = svoList496;
-    bcList2.Add(new BC(svoList521, this.spawnSpanArrayInfinite[7]));
+    bcList2.Add(new BC(svoList521, spawnSpanArrayInfinite[7]));
     // Dangerous block 8, b = 0, giving indices 0, 2, 4, 3, 1, 2, 3, 4. This is the first block to
     // read delaysDangerousInf[0].
     List<List<SVO>> svoList522 = new List<List<SVO>>();
@@ -1980,7 +1980,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList546 = svoList545;
     svoList544.Add(svoList546);
     List<List<SVO>> svoList547 = svoList522;
-    bcList2.Add(new BC(svoList547, this.spawnSpanArrayInfinite[8]));
+    bcList2.Add(new BC(svoList547, spawnSpanArrayInfinite[8]));
     // Dangerous block 9, b = 2.
     List<List<SVO>> svoList548 = new List<List<SVO>>();
     List<List<SVO>> svoList549 = svoList548;
@@ -2048,7 +2048,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList572 = svoList571;
     svoList570.Add(svoList572);
     List<List<SVO>> svoList573 = svoList548;
-    bcList2.Add(new BC(svoList573, this.spawnSpanArrayInfinite[9]));
+    bcList2.Add(new BC(svoList573, spawnSpanArrayInfinite[9]));
     // Dangerous block 10, b = 1.
     List<List<SVO>> svoList574 = new List<List<SVO>>();
     List<List<SVO>> svoList575 = svoList574;
@@ -2116,7 +2116,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList598 = svoList597;
     svoList596.Add(svoList598);
     List<List<SVO>> svoList599 = svoList574;
-    bcList2.Add(new BC(svoList599, this.spawnSpanArrayInfinite[10]));
+    bcList2.Add(new BC(svoList599, spawnSpanArrayInfinite[10]));
     // Dangerous block 11, b = 0.
     List<List<SVO>> svoList600 = new List<List<SVO>>();
     List<List<SVO>> svoList601 = svoList600;
@@ -2184,7 +2184,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList624 = svoList623;
     svoList622.Add(svoList624);
     List<List<SVO>> svoList625 = svoList600;
-    bcList2.Add(new BC(svoList625, this.spawnSpanArrayInfinite[11]));
+    bcList2.Add(new BC(svoList625, spawnSpanArrayInfinite[11]));
     // Dangerous block 12, b = 1.
     List<List<SVO>> svoList626 = new List<List<SVO>>();
     List<List<SVO>> svoList627 = svoList626;
@@ -2252,7 +2252,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList650 = svoList649;
     svoList648.Add(svoList650);
     List<List<SVO>> svoList651 = svoList626;
-    bcList2.Add(new BC(svoList651, this.spawnSpanArrayInfinite[12]));
+    bcList2.Add(new BC(svoList651, spawnSpanArrayInfinite[12]));
     // Dangerous block 13, b = 0.
     List<List<SVO>> svoList652 = new List<List<SVO>>();
     List<List<SVO>> svoList653 = svoList652;
@@ -2320,7 +2320,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList676 = svoList675;
     svoList674.Add(svoList676);
     List<List<SVO>> svoList677 = svoList652;
-    bcList2.Add(new BC(svoList677, this.spawnSpanArrayInfinite[13]));
+    bcList2.Add(new BC(svoList677, spawnSpanArrayInfinite[13]));
     // Dangerous block 14, b = 0. It holds the same entries as blocks 11 and 13 and differs from
     // them only in its span entry.
     List<List<SVO>> svoList678 = new List<List<SVO>>();
@@ -2389,7 +2389,7 @@ public partial class Level1 : BasicLevel
     List<SVO> svoList702 = svoList701;
     svoList700.Add(svoList702);
     List<List<SVO>> svoList703 = svoList678;
-    bcList2.Add(new BC(svoList703, this.spawnSpanArrayInfinite[14]));
+    bcList2.Add(new BC(svoList703, spawnSpanArrayInfinite[14]));
     // steps gets a single element, so all fifteen harmless blocks form one step in spawn order.
     // Assigning new lists means a second call replaces both schedules rather than extending them.
     this.steps = new List<List<BC>>()

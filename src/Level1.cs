@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Level1 : BasicLevel {
+public partial class Level1 : BasicLevel {
 
 	//tutorial phase wave array of bomb spawns
 	public static int[] spawnSpanArray = new int[] {

@@ -674,7 +674,7 @@ public class MainChar : BasicEntity
 		this.htJump = Tween.to(base.transform, 1f, tweenParms, ActiveState.Play);
 		this.forceY = 0f;
 		this.vY = 0f;
-		this.pup.WaitToDo(delegate
+		this.pup.WaitToDo(() =>
 		{
 			this.stomping = false;
 		}, 30, "recover");
@@ -854,10 +854,7 @@ public class MainChar : BasicEntity
 		this.curLife--;
 		AudioController.Play("player_hurt", null);
 		MissionMaster.reset("hurt");
-		GameMaster.caller.Call("MainCharTakesAHit", new object[]
-		{
-			(this.maxLife - this.curLife).ToString()
-		});
+		GameMaster.caller.Call("MainCharTakesAHit", (this.maxLife - this.curLife).ToString());
 		// A hit removes the comboLose fraction of the combo, e.g. 0.5 halves it.
 		this.combo -= this.combo * this.comboLose;
 		if (this.curLife == 1)
@@ -875,7 +872,7 @@ public class MainChar : BasicEntity
 		this.superPower.Suspend();
 		this.blink.Blink(45, 2);
 		// 45 frames of invulnerability match the 45-frame blink; the power resumes with it.
-		this.pup.WaitToDo(delegate
+		this.pup.WaitToDo(() =>
 		{
 			this.invulnerable = false;
 			this.superPower.Resume();

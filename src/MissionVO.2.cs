@@ -25,7 +25,7 @@ public class MissionVO {
     public Func<MissionInfos, MissionInfos> missionInfo = null;
     public Func<MissionSlot, bool> missionCheck = null;
 
-    public MissionVO(string group, string trigger, int difficulty, string description, int goal, int reward) {
+    public MissionVO(string group, string trigger, int difficulty, string description, int goal, int reward = 0) {
         this.trigger = trigger;
         this.difficulty = difficulty;
         this.description = description;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Timeline.time;
 
 public class Page : UI
 {

@@ -259,7 +259,7 @@ public class Pooled : MonoBehaviour {
     /// Appends the Behaviours of extra objects so pool and Unpool toggle them too. It also sets
     /// isComplex, and Unpool then reads renderers and colliders, so those must not be null.
     /// </summary>
-    public void addGameObject(GameObject[] gos) {
+    public void addGameObject(params GameObject[] gos) {
         int ii = gos.Length;
         List<Behaviour> allBehaviour = new List<Behaviour>();
 

@@ -98,7 +98,7 @@ public class PuppetMaster : MonoBehaviour {
         p.WaitToDo(action, time, tag);
     }
 
-    public static void WaitToDo(Action action, int time, ActiveState activeState = ActiveState.Generic) {
+    public static void WaitToDo(Action action, int time = 0, ActiveState activeState = ActiveState.Generic) {
         Puppet p = getStaticPuppet(activeState);
 
         p.WaitToDo(action, time);

@@ -23,7 +23,7 @@ public class SectionButton : Button {
 		startingstartingScale = startingScale = text.scale;
 
 		// Waits one step after a language change, then redoes the highlight on the new text.
-		Master.caller.Listen("changeLanguage",()=> PuppetMaster.WaitToDo(onChangeLanguage0, 1, Timeline.time.ActiveState.Generic));
+		Master.caller.Listen("changeLanguage",()=> PuppetMaster.WaitToDo(onChangeLanguage0, 1, ActiveState.Generic));
 	}
 
 	void onChangeLanguage0()

@@ -37,7 +37,7 @@ public class SteamShell {
 	//achievements -> list of int
 	static Dictionary<string, int[]> showAchievement = new Dictionary<string, int[]>();
 
-	public static void linkAchievement(string ingameName, string steamName, string statName, int[] showPoints) {
+	public static void linkAchievement(string ingameName, string steamName, string statName, int[] showPoints = null) {
 	}
 
 	private static void achievementsLoaded() {

@@ -393,7 +393,6 @@ public abstract class Timeline : MonoBehaviour {
 	public void reconstructSpriteLinks() {
 		getSprites();
 	}
-}
 
 
 
@@ -415,13 +414,13 @@ public class FrameInTransform {
 	public Vector3 scale = new Vector3();
 	public Quaternion rotation = new Quaternion();
 
-	public FrameInTransform(string name = "", Vector3? position = null, Vector3? rotation = null, Vector3? scale = null, Color? color = null) {
-		if (position != null) {
-			this.pos = position.Value;
+	public FrameInTransform(string name = "", Vector3? pos = null, Vector3? rot = null, Vector3? scale = null, Color? color = null) {
+		if (pos != null) {
+			this.pos = pos.Value;
 			this.posAffected = true;
 		}
-		if (rotation != null) {
-			this.rotation = Quaternion.Euler(rotation.Value);
+		if (rot != null) {
+			this.rotation = Quaternion.Euler(rot.Value);
 			this.rotationAffected = true;
 		}
 		if (scale != null) {
@@ -438,6 +437,7 @@ public class FrameInTransform {
 	public override string ToString() {
 		return "[FIT pos=" + pos + ", scale=" + scale + ", rotation=" + rotation + "]";
 	}
+}
 }
 public class Instruction {
 	public string instType;
