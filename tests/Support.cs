@@ -49,13 +49,24 @@ public static class TestGame
 		}
 	}
 
-	// Collections are copied so that what one test adds doesn't reach the next.
-	static object copy(object v)
+	static readonly MethodInfo memberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+
+	// Collections and the game's plain objects (such as FPI.instance) are copied, so that what one
+	// test changes doesn't reach the next.
+	static object copy(object v, bool deep = true)
 	{
 		if(v is Array a)
 			return a.Clone();
-		if(v != null && v.GetType().IsGenericType && (v is IList || v is IDictionary) && !(v is Array))
+		if(v != null && v.GetType().IsGenericType && (v is IList || v is IDictionary))
 			return Activator.CreateInstance(v.GetType(), v);
+		if(deep && v != null && v.GetType().Assembly == typeof(Master).Assembly && !(v is UnityEngine.Object) && !(v is Delegate) && !v.GetType().IsValueType) {
+			object c = memberwiseClone.Invoke(v, null);
+			for(Type t = c.GetType(); t != null && t != typeof(object); t = t.BaseType)
+				foreach(var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if(!f.IsInitOnly)
+						f.SetValue(c, copy(f.GetValue(c), false));
+			return c;
+		}
 		return v;
 	}
 
