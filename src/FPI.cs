@@ -148,19 +148,19 @@ public class FPI{
 	
 	public void BGM_left(UI bt){
 		// The slider step is 0.1. Clamping is left to Slider.changeValue.
-		UI.getItem("bgm slider").GetComponent<Slider>().changeValue(UI.getItem("bgm slider").GetComponent<Slider>().percent-0.1f);
+		UI.getItem("bgm slider").GetComponent<Slider>().changeValue(UI.getItem("bgm slider").GetComponent<Slider>().percent-0.1f,false);
 	}
 	
 	public void SFX_left(UI bt){
-		UI.getItem("sfx slider").GetComponent<Slider>().changeValue(UI.getItem("sfx slider").GetComponent<Slider>().percent-0.1f);
+		UI.getItem("sfx slider").GetComponent<Slider>().changeValue(UI.getItem("sfx slider").GetComponent<Slider>().percent-0.1f,false);
 	}
 	
 	public void BGM_right(UI bt){
-		UI.getItem("bgm slider").GetComponent<Slider>().changeValue(UI.getItem("bgm slider").GetComponent<Slider>().percent+0.1f);
+		UI.getItem("bgm slider").GetComponent<Slider>().changeValue(UI.getItem("bgm slider").GetComponent<Slider>().percent+0.1f,false);
 	}
 	
 	public void SFX_right(UI bt){
-		UI.getItem("sfx slider").GetComponent<Slider>().changeValue(UI.getItem("sfx slider").GetComponent<Slider>().percent+0.1f);
+		UI.getItem("sfx slider").GetComponent<Slider>().changeValue(UI.getItem("sfx slider").GetComponent<Slider>().percent+0.1f,false);
 	}
 	
 	public void changeBGMVolume(Slider slider){
@@ -853,7 +853,7 @@ public class FPI{
 		
 		movie = ((Transform)(page.transform.FindChild("Movie"))).renderer.material.mainTexture as MovieTexture;
 		snd = ((Transform)(page.transform.FindChild("Movie"))).GetComponent<AudioSource>();
-		int numFrame = (int)((movie.duration-1f)*60);
+		numFrame = (int)((movie.duration-1f)*60);
 		this.todoAfter = todoAfter;
 		canCancel = cancel;
 		
@@ -865,6 +865,7 @@ public class FPI{
 	
 	private System.Action todoAfter;
 	public MovieTexture movie;
+	public int numFrame;
 	public AudioSource snd;
 	public Page page;
 	private static bool canCancel = false;
@@ -1371,7 +1372,7 @@ public class FPI{
 		SteamShell.saveStats();
 		StatsCentral.save();
 		MissionMaster.save();
-		FlurryEndSession.SendSession();
+		Flurry.endSession();
 		showTime = false;
 	}
 	
