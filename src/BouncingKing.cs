@@ -114,7 +114,7 @@ public class BouncingKing : SpecialEnemy {
 		
 		GameMaster.helper.goldGiven2 += value;
 		GameObject go =  GameMaster.helper.showPopup("spdPopup", myTrans.position);
-		go.GetComponent<PtsClip>().init2(value);
+		go.GetComponent<PtsClip>().init2(value, true);
 		go.transform.Translate(new Vector3(0, 30, 0));
 		
 		cashExplosion(2);

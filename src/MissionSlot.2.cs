@@ -63,11 +63,11 @@ public class MissionSlot {
         if (mission.resetTrigger != "") MissionMaster.caller.CancelListen(mission.resetTrigger, onResetMission);
         MissionMaster.caller.CancelListen(mission.trigger, incrementMission);
         missionCheck = null;
-        PuppetMaster.SetUpdate(null, "mission_" + mission.id);
+        PuppetMaster.SetUpdate(null, "mission_" + mission.id, ActiveState.Play);
     }
 
     public void disableMission() {
-        PuppetMaster.SetUpdate(null, "mission_" + mission.id);
+        PuppetMaster.SetUpdate(null, "mission_" + mission.id, ActiveState.Play);
         mission.missionStatus = MissionStatus.disabled;
         resetMission();
         caller.Call("disabled");
@@ -96,7 +96,7 @@ public class MissionSlot {
         }
         if (mission.missionStatus == MissionStatus.disabled) mission.missionStatus = MissionStatus.chosen;
         // Missions with trigger "update" are checked every frame instead of on events.
-        if (mission.trigger == "update") PuppetMaster.SetUpdate(simpleUpdate, "mission_" + mission.id);
+        if (mission.trigger == "update") PuppetMaster.SetUpdate(simpleUpdate, "mission_" + mission.id, ActiveState.Play);
     }
 
     internal void simpleUpdate() {

@@ -49,7 +49,7 @@ public class TimelineSpawner {
 		inited = true;
         this.spawns = spawns;
         scanSpawns();
-        PuppetMaster.SetUpdate(update, "updateSpawn" + tag);
+        PuppetMaster.SetUpdate(update, "updateSpawn" + tag, ActiveState.Play);
         goOnNextBulk();
 
         // Stops spawning as soon as the death sequence begins.
@@ -110,7 +110,7 @@ public class TimelineSpawner {
 
 
     public void resetSpawning(int timeToAdd = -20) {
-        PuppetMaster.SetUpdate(update, "updateSpawn" + tag);
+        PuppetMaster.SetUpdate(update, "updateSpawn" + tag, ActiveState.Play);
         scanSpawns();
         goOnNextBulk();
         // Set after goOnNextBulk, which resets the counter to 0; the default -20 adds a 20-tick
@@ -172,7 +172,7 @@ public class TimelineSpawner {
 
 
     public void stopSpawning() {
-        PuppetMaster.SetUpdate(null, "updateSpawn" + tag);
+        PuppetMaster.SetUpdate(null, "updateSpawn" + tag, ActiveState.Play);
         GameMaster.caller.CancelListen("enterFloorCutscene", stopSpawning);
     }
 
