@@ -16,15 +16,12 @@ public class BootTests
 		Master.stats.lastFloor = 3;
 		StatsCentral.save();
 		PlayerPrefs.Save();
-		string prefs = PlayerPrefs.path;
 
-		TestGame.Reset();
-		PlayerPrefs.path = prefs;
-		FirstScene.Build();
-		Host.RunFrames(420);
+		TestGame.Restart();
 		Assert.True(Master.started);
 		Assert.Equal(1234, Master.stats.golds);
 		Assert.Equal(3, Master.stats.lastFloor);
 		Assert.Same(StatsCentral.instance.GetComponent<GameStats>(), Master.stats);
+		Assert.Empty(Host.exceptions);
 	}
 }

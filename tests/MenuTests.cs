@@ -4,74 +4,19 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using static TestGame;
+using static UIScene;
 
 /// <summary>
 /// The title, menus and HUD jobs (J1, J3, J10, J13-J16, J19, J21-J24) through the game's own code.
-/// Scene "UI" has no data here: each test builds the objects the code looks up by name, as the
-/// editor would, under one kept root.
+/// Scene "UI" has no data here: it is built by UIScene, and each test adds the objects its job looks
+/// up by name, as the editor would.
 /// </summary>
 public class MenuTests
 {
-	static readonly string[] langs = { "english", "french", "german", "italian", "spanish", "portuguese" };
-	static readonly string[] achievements = { "VANQUISHER OF EVIL", "BOMBALICIOUS!", "CONQUEROR", "KNIGHT OF THE ROUND TABLE", "FASTER THAN THE SPEED OF LIGHT", "SKY'S THE LIMIT" };
-	Transform root;
-
 	public MenuTests()
 	{
 		TestGame.Reset();
-		FPI.instance = new FPI();
-	}
-
-	// ---- building the scene "UI" as the editor would
-
-	static GameObject Go(string name, Transform parent, params Type[] types)
-	{
-		var g = new GameObject(name);
-		if(parent != null)
-			g.transform.parent = parent;
-		foreach(Type t in types)
-			g.AddComponent(t);
-		return g;
-	}
-
-	// A timeline with the children its frames name.
-	static T Tl<T>(GameObject g, params string[] kids) where T : Timeline
-	{
-		foreach(string k in kids)
-			Go(k, g.transform, typeof(MeshRenderer), typeof(tk2dSprite));
-		return g.AddComponent<T>();
-	}
-
-	Page Pg(string name, Transform parent = null, string group = "")
-	{
-		var p = Go(name, parent ?? root).AddComponent<Page>();
-		p.group = group;
-		return p;
-	}
-
-	Button Btn(string name, string fn, Transform parent = null)
-	{
-		var g = Go(name, parent ?? root, typeof(BoxCollider));
-		var b = g.AddComponent<Button>();
-		b.selectFunction = fn;
-		return b;
-	}
-
-	Slider Sld(string name, string fn, Transform parent)
-	{
-		var g = Go(name, parent);
-		Go("gauge", g.transform, typeof(tk2dSlicedSprite));
-		var s = g.AddComponent<Slider>();
-		s.changeFunction = fn;
-		return s;
-	}
-
-	void Popup()
-	{
-		var p = Pg("missionPopup").transform;
-		Go("pic", p, typeof(tk2dSprite));
-		Go("description", p, typeof(tk2dTextMesh));
-		Go("title", p, typeof(tk2dTextMesh));
 	}
 
 	// A quests page: three stripes (one per mission slot, top to bottom), the boss panel and a
@@ -93,75 +38,6 @@ public class MenuTests
 		page.isDebrief = debrief;
 		g.AddComponent<MissionPageController>();
 		return page;
-	}
-
-	// What FPI.init/begin/checkMissions look up, plus what a test adds (built before the root wakes).
-	void BuildUI(Action more = null)
-	{
-		root = new GameObject("UI").transform;
-		root.gameObject.SetActive(false);
-		UnityEngine.Object.DontDestroyOnLoad(root.gameObject);
-		Go("MissionMaster", root, typeof(MissionMaster));
-		var tr = Go("Transition", root);
-		Tl<timeline_transition>(tr, "bottomPannel", "dark_bg", "leftRail", "rightRail", "topPannel");
-		tr.AddComponent<Transition>();
-		Go("GameCenter_shop", root, typeof(UI));
-		foreach(string n in new[] { "sc_title", "sc_blackFade", "sc_darkBG", "GameCenter_generic", "sc_mainMainMenu", "MissionOverviewForLaunch", "arrowsForInfinite" })
-			Pg(n);
-		Pg("sc_mainMenu").gameObject.AddComponent<ControllerPage>();
-		foreach(string n in new[] { "armory", "sc_shop" })
-			Pg(n).gameObject.AddComponent<Tween2PhasesPageAddon>();
-		var sounds = Pg("sc_sounds").transform;
-		Sld("bgm slider", "changeBGMVolume", sounds);
-		Sld("sfx slider", "changeSFXVolume", sounds);
-		foreach(string l in langs) {
-			var b = Btn("bt_" + l, l + "Language", sounds);
-			Tl<timeline_checkbox_anim>(b.gameObject, "check");
-			b.gameObject.AddComponent<MainMenuButtonSelect>();
-		}
-		Btn("bt_infinite", "beginGameplayInfinite");
-		// One stripe per achievement (without them the mission save can't be read back).
-		var ach = Pg("sc_achievements").transform;
-		foreach(string t in achievements)
-			Go(t, ach).AddComponent<AchievementStripe>().title = t;
-		if(more != null)
-			more();
-		root.gameObject.SetActive(true);
-	}
-
-	// The first scene as the start builds it, with "UI" standing in for its data, up to checkMissions.
-	void Boot(Action more = null)
-	{
-		Host.sceneBuilders["UI"] = () => BuildUI(more);
-		FirstScene.Build();
-		for(int i = 0; i < 1000 && !Master.started; i++)
-			Host.RunFrames(1);
-		Host.RunFrames(20);
-	}
-
-	static void Set(object target, string field, object value)
-	{
-		target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(target, value);
-	}
-
-	// The next start of the game, on the same saved profile.
-	void Restart(Action more = null)
-	{
-		string saved = PlayerPrefs.path;
-		TestGame.Reset();
-		FPI.instance = new FPI();
-		PlayerPrefs.path = saved;
-		Boot(more);
-	}
-
-	static T Item<T>(string name) where T : Component
-	{
-		return UI.getItem(name).GetComponent<T>();
-	}
-
-	static void NoExceptions()
-	{
-		Assert.Empty(Host.exceptions);
 	}
 
 	// ---- J1
@@ -314,7 +190,6 @@ public class MenuTests
 			Pg("missionContinueButton");
 			Pg("keyContinueButton");
 			Pg("bossBanner", null, "beatBoss");
-			Go("UI Camera", root, typeof(Camera));
 			Quests("sc_debrief_missions", true);
 			Quests("sc_missions", false);
 			var key = Go("sc_newKey", root);

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static TestGame;
+using static UIScene;
 
 /// <summary>The profile (StatsCentral on the save library): save, load at boot, new game.</summary>
 public class ProfileTests
@@ -9,16 +11,6 @@ public class ProfileTests
 	public ProfileTests()
 	{
 		TestGame.Reset();
-		FPI.instance = new FPI();
-	}
-
-	static void boot(Action moreScene = null)
-	{
-		MenuScene.Build();
-		if(moreScene != null)
-			moreScene();
-		Host.RunFrames(20);
-		Assert.Empty(Host.exceptions);
 	}
 
 	static string onDisk()
@@ -30,7 +22,7 @@ public class ProfileTests
 	[Fact]
 	public void ASavedProfileReachesDiskAndLoadsAtTheNextBoot()
 	{
-		boot();
+		Boot();
 		Master.stats.golds = 1234;
 		Master.stats.lastFloor = 7;
 		Master.stats.language = Language.french;
@@ -41,30 +33,25 @@ public class ProfileTests
 		Host.RunFrames(1);
 		Assert.Contains("\tdefault\t", onDisk());
 
-		string path = PlayerPrefs.path;
-		TestGame.Reset();
-		PlayerPrefs.path = path;
-		boot();
+		Restart();
 
 		Assert.Equal(1234, Master.stats.golds);
 		Assert.Equal(7, Master.stats.lastFloor);
 		Assert.Equal(Language.french, Master.stats.language);
 		Assert.Equal(3, Master.stats.mainStats.sword);
+		NoExceptions();
 	}
 
 	// J20: a new game wipes progress and missions but keeps the unlock and the settings.
 	[Fact]
 	public void ANewGameWipesProgressButKeepsUnlockAndSettings()
 	{
-		boot(() => {
-			foreach(string p in new[] { "pop_newGame", "newGameContinueButton", "sc_mainMainMenu", "GameCenter_generic" })
-				MenuScene.item<Page>(p);
-			MenuScene.item<Page>("beatBossNotice").group = "beatBoss";
-			Page intro = MenuScene.item<Page>("sc_movie_intro");
-			GameObject movie = new GameObject("Movie");
-			movie.transform.parent = intro.transform;
-			movie.AddComponent<MeshRenderer>().material.mainTexture = new MovieTexture();
-			movie.AddComponent<AudioSource>();
+		Boot(() => {
+			Pg("pop_newGame");
+			Pg("newGameContinueButton");
+			Pg("beatBossNotice", null, "beatBoss");
+			var movie = Go("Movie", Pg("sc_movie_intro").transform, typeof(MeshRenderer), typeof(AudioSource));
+			movie.renderer.material.mainTexture = new MovieTexture();
 		});
 		GameStats s = Master.stats;
 		s.unlockedGame = true;
@@ -99,10 +86,12 @@ public class ProfileTests
 	public void AShortStoredProfileIsIgnored()
 	{
 		PlayerPrefs.SetString("default", "{\"name\":\"short\",\"components\":[]}");
-		boot();
+		PlayerPrefs.Save();
+		Restart();
 
 		Assert.Null(GameObject.Find("short"));
 		Assert.Equal("_stats(Clone)", StatsCentral.instance.name);
+		NoExceptions();
 	}
 
 	// Started without the menu (from a level), Master uses the prefab itself and nothing is saved.

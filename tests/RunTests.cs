@@ -3,66 +3,24 @@ using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
+using static TestGame;
+using static UIScene;
 
 /// <summary>
 /// A run (J4-J9, J11, J12) through the game's own code. Scenes "UI" and "gameplay" have no data
-/// here: scene "gameplay" is stood in for by a builder that makes the objects the code looks up by
-/// name (and the UI the run uses, as if "UI" were loaded), and the prefabs it loads are registered.
+/// here: "UI" is UIScene's with what a run adds (RunUI), "gameplay" is stood in for by a builder
+/// that makes the objects the code looks up by name, and the prefabs it loads are registered.
 /// </summary>
 public class RunTests
 {
-	Transform ui;
-
 	public RunTests()
 	{
 		TestGame.Reset();
-		FPI.instance = new FPI();
 		prefabs.Clear();
 		UnityEngine.Random.seed = 7;
 	}
 
 	// ---- building as the editor would
-
-	static GameObject Go(string name, Transform parent, params Type[] types)
-	{
-		var g = new GameObject(name);
-		if(parent != null)
-			g.transform.parent = parent;
-		foreach(Type t in types)
-			g.AddComponent(t);
-		return g;
-	}
-
-	// A sprite with a renderer, as tk2d makes it.
-	static GameObject Spr(string name, Transform parent, params Type[] more)
-	{
-		var g = Go(name, parent, typeof(MeshRenderer), typeof(tk2dSprite));
-		foreach(Type t in more)
-			g.AddComponent(t);
-		return g;
-	}
-
-	static void Set(object o, string field, object v)
-	{
-		for(Type t = o.GetType(); t != null; t = t.BaseType) {
-			FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-			if(f != null) {
-				f.SetValue(o, v);
-				return;
-			}
-		}
-		throw new MissingFieldException(field);
-	}
-
-	static T Get<T>(object o, string field)
-	{
-		for(Type t = o.GetType(); t != null; t = t.BaseType) {
-			FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-			if(f != null)
-				return (T)f.GetValue(o);
-		}
-		throw new MissingFieldException(field);
-	}
 
 	static List<GameObject> prefabs = new List<GameObject>();
 
@@ -105,90 +63,45 @@ public class RunTests
 		return g;
 	}
 
-	// A page wakes with its group set.
-	Page Pg(string name, string group = "", Transform parent = null)
+	// What a run adds to scene "UI": pages, HUD items and the debrief.
+	static void RunUI()
 	{
-		var g = Go(name, parent ?? ui);
-		g.SetActive(false);
-		var p = g.AddComponent<Page>();
-		p.group = group;
-		g.SetActive(true);
-		return p;
-	}
-
-	static readonly string[] langs = { "english", "french", "german", "italian", "spanish", "portuguese" };
-
-	// Scene "UI": what the boot looks up (FPI.init/begin/checkMissions) and what a run uses: pages,
-	// HUD items and the debrief, under one kept root.
-	void BuildUI()
-	{
-		ui = new GameObject("UI").transform;
-		ui.gameObject.SetActive(false);
-		UnityEngine.Object.DontDestroyOnLoad(ui.gameObject);
-		// The UI camera gives the play width (Master.minX/maxX).
-		Go("UI Camera", ui, typeof(Camera), typeof(UI));
-		Go("MissionMaster", ui, typeof(MissionMaster));
-		Go("GameCenter_shop", ui, typeof(UI));
-		var tr = Go("Transition", ui);
-		foreach(string k in new[] { "bottomPannel", "dark_bg", "leftRail", "rightRail", "topPannel" })
-			Go(k, tr.transform, typeof(tk2dSprite));
-		tr.AddComponent<timeline_transition>();
-		tr.AddComponent<Transition>();
-		foreach(string n in new[] { "sc_title", "sc_blackFade", "sc_darkBG", "GameCenter_generic", "sc_mainMainMenu", "sc_mainMenu", "MissionOverviewForLaunch", "time", "speedFX", "hurtFX", "distRecord", "goldRecord", "timeRecord", "sc_debrief", "sc_debrief_missions" })
+		foreach(string n in new[] { "time", "speedFX", "hurtFX", "distRecord", "goldRecord", "timeRecord", "sc_debrief", "sc_debrief_missions" })
 			Pg(n);
-		foreach(string n in new[] { "armory", "sc_shop" })
-			Pg(n).gameObject.AddComponent<Tween2PhasesPageAddon>();
-		var sounds = Pg("sc_sounds").transform;
-		foreach(string n in new[] { "bgm", "sfx" }) {
-			var sl = Go(n + " slider", sounds);
-			Go("gauge", sl.transform, typeof(tk2dSlicedSprite));
-			sl.AddComponent<Slider>().changeFunction = "change" + n.ToUpper() + "Volume";
-		}
-		foreach(string l in langs) {
-			var b = Go("bt_" + l, sounds, typeof(BoxCollider));
-			b.AddComponent<Button>().selectFunction = l + "Language";
-			Go("check", b.transform, typeof(tk2dSprite));
-			b.AddComponent<timeline_checkbox_anim>();
-			b.AddComponent<MainMenuButtonSelect>();
-		}
-		Pg("missionsToDo", "missionForLaunch");
+		Pg("missionsToDo", group: "missionForLaunch");
 		foreach(string n in new[] { "bt_restartOnKilledBoss", "normalButtons", "timeInfo", "debriefInfo" })
-			Go(n, ui, typeof(UI));
+			Go(n, root, typeof(UI));
 		foreach(string n in new[] { "distRecordInput", "goldRecordInput", "goldInput", "distInput", "timeInput", "timeRecordInput", "TimeText" })
-			Go(n, ui, typeof(UI), typeof(tk2dTextMesh));
+			Go(n, root, typeof(UI), typeof(tk2dTextMesh));
 		for(int i = 1; i <= 10; i++)
 			foreach(string n in new[] { "princessOutline", "circle" }) {
-				var slot = Go(n + i.ToString("00"), ui);
+				var slot = Go(n + i.ToString("00"), root);
 				foreach(string k in new[] { "glow", "item", "white", "bg" })
 					Spr(k, slot.transform);
 				slot.AddComponent<timeline_debrief_item_unlock>();
 				slot.AddComponent<DebriefItem>();
 			}
-		var popup = Pg("missionPopup").transform;
-		Spr("pic", popup);
-		foreach(string n in new[] { "description", "title" })
-			Go(n, popup, typeof(tk2dTextMesh));
-		var launcher = Go("launcher", ui, typeof(Puppet)).AddComponent<LaunchMeter>();
+		Popup();
+		var launcher = Go("launcher", root, typeof(Puppet)).AddComponent<LaunchMeter>();
 		for(int i = 0; i < 10; i++)
 			Spr("light" + i, launcher.transform, typeof(LaunchLight)).transform.localPosition = new Vector3(0, -250 + i * 50, 0);
-		var speed = Go("Speed", Pg("hud1", "hud").transform);
+		var speed = Go("Speed", Pg("hud1", group: "hud").transform);
 		Go("bar", speed.transform, typeof(tk2dClippedSpriteSample));
 		speed.AddComponent<SpeedMeter>();
-		var dist = Go("distanceMeter", Pg("hud2", "hud").transform);
+		var dist = Go("distanceMeter", Pg("hud2", group: "hud").transform);
 		foreach(string n in new[] { "cursor", "best", "door" })
 			Go(n, dist.transform);
 		Go("shown", dist.transform, typeof(tk2dClippedSpriteSample));
 		dist.AddComponent<DistanceLine>();
-		var combo = Go("comboMeter", ui);
+		var combo = Go("comboMeter", root);
 		Go("fillingColor", combo.transform, typeof(tk2dClippedSpriteSample));
 		combo.AddComponent<ComboMeter>();
-		Go("OutOfScreenArrow", ui, typeof(MeshRenderer), typeof(OutOfScreenArrow));
-		var lives = Go("Lives", ui).AddComponent<PucksCollection>();
+		Go("OutOfScreenArrow", root, typeof(MeshRenderer), typeof(OutOfScreenArrow));
+		var lives = Go("Lives", root).AddComponent<PucksCollection>();
 		lives.valPerPuck = 1;
 		lives.pucks = new Puck[0];
 		lives.puckPrefab = Go("puck", null, typeof(MeshRenderer), typeof(tk2dAnimatedSprite), typeof(Puck));
 		Resources.Register("puck", lives.puckPrefab);
-		ui.gameObject.SetActive(true);
 	}
 
 	// Scene "gameplay": camera, shaker, layers, background, the level and the hero.
@@ -266,23 +179,13 @@ public class RunTests
 		}
 	}
 
-	// The first scene as the start builds it, with "UI" standing in for its data, to the title.
-	void Boot()
-	{
-		Host.sceneBuilders["UI"] = BuildUI;
-		FirstScene.Build();
-		for(int i = 0; i < 1000 && !Master.started; i++)
-			Host.RunFrames(1);
-		Host.RunFrames(20);
-	}
-
 	// Scene "gameplay" loaded and the story run begun from the main menu, up to the launcher.
 	void StartRun(Action profile = null)
 	{
+		Boot(RunUI);
 		RegisterPrefabs();
 		Serialize();
 		Host.sceneBuilders["gameplay"] = BuildGameplay;
-		Boot();
 		// A player who has seen the tutorial.
 		Master.stats.tutoShown = true;
 		if(profile != null)
@@ -291,11 +194,6 @@ public class RunTests
 		Host.RunFrames(3);
 		FPI.instance.beginGameplay(null);
 		Host.RunFrames(130);
-	}
-
-	static void NoExceptions()
-	{
-		Assert.Empty(Host.exceptions);
 	}
 
 	// ---- J4
@@ -495,11 +393,12 @@ public class RunTests
 	[Fact]
 	public void J8_a_horn_starts_the_king_wave_and_a_king_pays_in_gold()
 	{
+		Launch();
 		Enemy("enemies/monsters/king_Ribble", typeof(BouncingKing));
 		var coins = Prefab("enemies/particles/coinExplosionLv2", typeof(Pooled));
 		Spr("coin", coins.transform);
 		coins.AddComponent<NormalParticleExplosion>();
-		Launch();
+		Serialize();
 		Host.RunFrames(60);
 		int horns = 0;
 		MissionMaster.caller.Listen("horn", () => horns++);
@@ -569,10 +468,11 @@ public class RunTests
 	[Fact]
 	public void J9_the_boss_is_beaten_in_three_phases_and_the_story_ends()
 	{
-		RegisterBoss();
 		Launch();
+		RegisterBoss();
+		Serialize();
 		Host.RunFrames(60);
-		var movie = Go("Movie", Pg("sc_movie_ending", "movie").transform, typeof(MeshRenderer), typeof(AudioSource));
+		var movie = Go("Movie", Pg("sc_movie_ending", group: "movie").transform, typeof(MeshRenderer), typeof(AudioSource));
 		movie.GetComponent<MeshRenderer>().material.mainTexture = new MovieTexture();
 		Go("waiter", null, typeof(MovieWaiter));
 		// All doors passed: the schedule's next event is the boss.
@@ -660,6 +560,42 @@ public class RunTests
 		}
 		Assert.Equal(new[] { "gold", "bombs", "goodies", "cor" }, Master.stats.bonusSpawns.ConvertAll(b => b.name));
 		Assert.True(Master.stats.potionTab);
+		NoExceptions();
+	}
+
+	// ---- TimelineSpawner: spawn timing from the schedule
+
+	[Fact]
+	public void TimelineSpawner_spawns_a_waves_entries_in_delay_order_and_a_filler_waits_until_they_are_gone()
+	{
+		Launch();
+		Host.RunFrames(60);
+		GameMaster.helper.stopSpawning();
+		BasicEnemy.numDangerous = 0;
+		int waves = 0;
+		GameMaster.caller.Listen("finishedWave", () => waves++);
+		// Delays "a-b" are drawn in [a, b) and scaled by 1.33: 11, 3 and 7 updates from the wave's start.
+		var wave = new List<SVO> { new SVO("9-10", new[] { "basicLv3" }), new SVO("3-4", new[] { "basicLv1" }), new SVO("6-7", new[] { "basicLv2" }) };
+		var filler = new TimelineSpawner();
+		filler.tag = "test";
+		filler.isImportantSpawner = false;
+		filler.init(new List<BC> { new BC(new List<List<SVO>> { wave }, 100) });
+		var at = new List<int>();
+		for(int f = 1; f <= 40; f++) {
+			int n = BasicEnemy.numDangerous;
+			Host.RunFrames(1);
+			if(BasicEnemy.numDangerous > n)
+				at.Add(f);
+		}
+		Assert.Equal(new[] { 3, 7, 11 }, at);
+		Assert.Equal(1, waves);
+
+		foreach(BasicEnemy e in GameObject.Find("Monsters").GetComponentsInChildren<BasicEnemy>())
+			e.getHurt(1000);
+		for(int i = 0; i < 100 && BasicEnemy.numDangerous < 1; i++)
+			Host.RunFrames(1);
+		Assert.Equal(2, waves);
+		Assert.Equal(1, BasicEnemy.numDangerous);
 		NoExceptions();
 	}
 }

@@ -4,11 +4,12 @@ using System.Linq;
 using Holoville.HOTween;
 using UnityEngine;
 using Xunit;
+using static UIScene;
 
 /// <summary>
 /// The game's services through their own code: Caller, PuppetMaster/Puppet, Pooled, Timeline, the
-/// Level1 schedules, and the tween jobs (Tween.to, Puppet tweens, TweenPageAddon) on the tween
-/// library replacement.
+/// Level1 schedules, the tween jobs (Tween.to, Puppet tweens, TweenPageAddon) on the tween
+/// library replacement, UI, MissionMaster, Translator and BonusSpawner.
 /// </summary>
 public class ServicesTests : IDisposable
 {
@@ -365,8 +366,208 @@ public class ServicesTests : IDisposable
 		Assert.Equal(-720f, go.transform.localPosition.y, 3);
 		Assert.False(go.activeSelf);
 		Assert.Equal(1, finished);
-		// The menus' scene isn't built here, so the start's FPI.init fails on its missing objects
-		// (each frame, as its delay stays due); that is not this job.
-		Host.exceptions.RemoveAll(e => e.StackTrace.Contains("FPI.init"));
+	}
+
+	// ---- UI
+
+	[Fact]
+	public void UI_registry_keeps_the_first_of_a_name_answers_null_or_throws_for_unknown_names_and_forgets_destroyed_ones()
+	{
+		TestGame.Boot();
+		Page first = Pg("twin");
+		Pg("twin");
+		Page gone = Pg("gone");
+		Assert.Same(first, UI.getPage("twin"));
+		Assert.Null(UI.getPage("nobody"));
+		Assert.Throws<KeyNotFoundException>(() => UI.getItem("nobody"));
+
+		UnityEngine.Object.Destroy(gone.gameObject);
+		Host.RunFrames(1);
+		Assert.Null(UI.getPage("gone"));
+	}
+
+	[Fact]
+	public void UI_a_page_shown_hides_the_others_of_its_group_unless_told_not_to_and_hideGroup_hides_them_all()
+	{
+		TestGame.Boot();
+		Page a = Pg("pageA", null, "g"), b = Pg("pageB", null, "g"), free = Pg("free");
+		a.show();
+		free.show();
+		b.show();
+		Assert.Equal("False True True", a.shown + " " + b.shown + " " + free.shown);
+		a.show(true);
+		Assert.True(a.shown && b.shown);
+
+		UI.hideGroup("g");
+		Assert.Equal("False False True", a.shown + " " + b.shown + " " + free.shown);
+		Assert.False(a.gameObject.activeSelf);
+	}
+
+	// Answers the highlight messages a button group sends.
+	class Lit : MonoBehaviour
+	{
+		public string state = "";
+		void highlight(bool instant) { state = "on"; }
+		void unhighlight(bool instant) { state = "off"; }
+	}
+
+	[Fact]
+	public void UI_a_selected_button_runs_its_handler_lit_alone_in_its_group_and_an_unavailable_one_does_nothing()
+	{
+		Button a = null, b = null;
+		TestGame.Boot(() => {
+			a = Btn("bt_a", "SFX_left");
+			b = Btn("bt_b", "SFX_left");
+			foreach(Button bt in new[] { a, b }) {
+				bt.group = "g";
+				bt.gameObject.AddComponent<Lit>();
+				bt.gameObject.AddComponent<ControllerSelectable>();
+			}
+		});
+		a.select();
+		Assert.Equal("on off", a.GetComponent<Lit>().state + " " + b.GetComponent<Lit>().state);
+		b.select();
+		Assert.Equal("off on", a.GetComponent<Lit>().state + " " + b.GetComponent<Lit>().state);
+		Assert.Equal(0.8f, AudioController.GetCategoryVolume("SFX"), 3);
+
+		// Made unavailable inside a hidden page, it still tells its gamepad part and stays in place.
+		Transform page = Pg("hiddenPage").transform;
+		b.transform.parent = page;
+		b.available = false;
+		b.select();
+		Assert.Equal(0.8f, AudioController.GetCategoryVolume("SFX"), 3);
+		Assert.False(b.GetComponent<ControllerSelectable>().available);
+		Assert.Same(page, b.transform.parent);
+		Assert.True(b.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void UI_buttons_are_switched_off_by_tag_or_all_but_a_tag_and_all_back_on()
+	{
+		Button settings = null, other = null;
+		TestGame.Boot(() => {
+			settings = Btn("bt_settings", "windowed");
+			settings.tag = "settings";
+			other = Btn("bt_other", "windowed");
+		});
+		Func<string> on = () => settings.GetComponent<BoxCollider>().enabled + " " + other.GetComponent<BoxCollider>().enabled;
+		UI.disableAllButtonsButTag("settings");
+		Assert.Equal("True False", on());
+		UI.enableAllButtons();
+		Assert.Equal("True True", on());
+		UI.disableButtonTag("settings");
+		Assert.Equal("False True", on());
+		UI.disableAllButtons();
+		Assert.Equal("False False", on());
+	}
+
+	// ---- MissionMaster
+
+	[Fact]
+	public void MissionMaster_set_replaces_increment_adds_the_reset_trigger_zeroes_and_the_goal_caps_and_accomplishes()
+	{
+		TestGame.Boot(Popup);
+		var vo = new MissionVO("test", "testHit", 0, "test", 10).ResetTrigger("testReset");
+		MissionMaster.slots[1].receiveMission(vo);
+		var done = new List<string>();
+		MissionMaster.caller.Listen("accomplished", (string slot) => done.Add(slot));
+
+		MissionMaster.setMission("testHit", 3);
+		MissionMaster.incrementMission("testHit", 2);
+		MissionMaster.incrementMission("testHit");
+		Assert.Equal(6, vo.advancement);
+		MissionMaster.call("testReset");
+		Assert.Equal(0, vo.advancement);
+
+		MissionMaster.setMission("testHit", 99);
+		Assert.Equal(10, vo.advancement);
+		Assert.Equal(MissionStatus.finishedThisRun, vo.missionStatus);
+		Assert.Equal(new[] { "1" }, done);
+		MissionMaster.setMission("testHit", 5);
+		MissionMaster.incrementMission("testHit");
+		Assert.Equal(new[] { "1" }, done);
+	}
+
+	[Fact]
+	public void MissionMaster_a_progress_lock_holds_the_missions_but_not_the_achievements()
+	{
+		TestGame.Boot();
+		var vo = new MissionVO("test", "testHit", 0, "test", 10);
+		MissionMaster.slots[1].receiveMission(vo);
+		MissionMaster.progressLocked = true;
+		MissionMaster.setMission("testHit", 2);
+		MissionMaster.incrementMission("testHit");
+		MissionMaster.incrementMission("bombKill2", 4);
+		Assert.Equal(0, vo.advancement);
+		Assert.Equal(4, MissionMaster.achievementVOs["BOMBALICIOUS!"].advancement);
+	}
+
+	[Fact]
+	public void MissionMaster_hands_out_one_mission_a_group_and_the_save_brings_back_slots_progress_and_levels()
+	{
+		TestGame.Boot();
+		MissionSlot[] slots = MissionMaster.slots;
+		Assert.Equal(3, slots.Select(s => s.mission.group).Distinct().Count());
+		for(int i = 0; i < 3; i++)
+			slots[i].mission.advancement = i + 1;
+		MissionMaster.currentLevel = 2;
+		MissionMaster.difficultyLevel = 3;
+		MissionMaster.currentGoal = 45;
+		string[] ids = slots.Select(s => s.mission.id).ToArray();
+		MissionMaster.save();
+		PlayerPrefs.Save();
+
+		TestGame.Restart();
+		Assert.Equal(ids, MissionMaster.slots.Select(s => s.mission.id));
+		Assert.Equal(new[] { 1, 2, 3 }, MissionMaster.slots.Select(s => s.mission.advancement));
+		Assert.Equal(new[] { 2, 3, 45 }, new[] { MissionMaster.currentLevel, MissionMaster.difficultyLevel, MissionMaster.currentGoal });
+	}
+
+	// ---- Translator
+
+	[Fact]
+	public void Translator_joins_the_parts_of_a_compound_key_and_keeps_the_key_where_a_language_has_no_text()
+	{
+		const string xml = "<texts><text id='play'><t lang='en-US'>Play</t><t lang='de-DE'>Spielen</t></text>"
+			+ "<text id='quit'><t lang='en-US'>Quit</t></text></texts>";
+		var texts = new List<tk2dTextMesh>();
+		TestGame.Boot(() => {
+			Go("index", root).AddComponent<TranslatorIndex>().xml = new TextAsset(xml);
+			foreach(string key in new[] { "play| / |quit", "play", "quit" }) {
+				var t = Go("text " + key, root, typeof(tk2dTextMesh)).GetComponent<tk2dTextMesh>();
+				t.text = key;
+				t.gameObject.AddComponent<Translator>();
+				texts.Add(t);
+			}
+		});
+		Assert.Equal(new[] { "Play / Quit", "Play", "Quit" }, texts.Select(t => t.text));
+
+		Translator.language = Language.german;
+		// The compound text isn't checked again: after its first translation it keeps only its last
+		// key (a fault of Translator.onChangeLanguage, reported).
+		Assert.Equal(new[] { "Spielen", "quit" }, texts.Skip(1).Select(t => t.text));
+	}
+
+	// ---- BonusSpawner
+
+	[Fact]
+	public void BonusSpawner_counts_Play_frames_redraws_each_delay_cuts_a_wait_to_a_shorter_rate_and_stops_when_barred()
+	{
+		var heard = new List<string>();
+		BonusSpawner.caller = GameMaster.caller;
+		GameMaster.caller.Listen("spawnBonus", (string b) => heard.Add(b + " " + Host.frameCount));
+		PuppetMaster.gameState = ActiveState.Play;
+		BonusSpawner.spawnArray = new[] { new BonusVO("gold", 3, 5, 0), new BonusVO("bombs", 50, 50, 0), new BonusVO("potion", 1, 100, 0.4f) };
+		BonusSpawner.canSpawn = true;
+		Host.RunFrames(1);
+		// The next wait is drawn within the rate plus or minus half its random part.
+		Assert.InRange(BonusSpawner.getBonus("potion").delay, 80f, 120f);
+		Host.RunFrames(12);
+
+		BonusSpawner.setSpawnRate("bombs", 2, -1);
+		Host.RunFrames(2);
+		BonusSpawner.canSpawn = false;
+		Host.RunFrames(60);
+		Assert.Equal(new[] { "potion 1", "gold 3", "gold 8", "gold 13", "bombs 15" }, heard);
 	}
 }

@@ -2,81 +2,24 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
+using static TestGame;
+using static UIScene;
 
 /// <summary>
-/// The part of the "UI" scene that the boot (FPI.init, begin, checkMissions) and the store, sound and
-/// gamepad jobs look up, built as the editor would have it; the first UI object's Awake starts Master.
+/// The store, sound and gamepad jobs (J2, J17, J18) on scene "UI" as UIScene builds it.
 /// </summary>
-public static class MenuScene
-{
-	public static void Build()
-	{
-		item<UI>("GameCenter_shop");
-		item<MissionMaster>("MissionMaster");
-		// One of the shop's achievement rows: the mission save needs at least one to be read back.
-		item<AchievementStripe>("achievement").title = "VANQUISHER OF EVIL";
-		foreach(string p in new[] { "sc_title", "sc_blackFade", "armory", "sc_shop", "sc_darkBG", "sc_kitten",
-			"unlockContinueButton", "pop_unlock", "unlockGameOnTitle", "sc_mainMenu" })
-			item<Page>(p);
-		Page sounds = item<Page>("sc_sounds");
-		slider("bgm slider", "changeBGMVolume", sounds.transform);
-		slider("sfx slider", "changeSFXVolume", sounds.transform);
-		foreach(string lang in new[] { "english", "french", "german", "italian", "spanish", "portuguese" }) {
-			GameObject bt = button("bt_" + lang, lang + "Language", sounds.transform);
-			GameObject check = new GameObject("checkbox");
-			check.transform.parent = bt.transform;
-			new GameObject("check").transform.parent = check.transform;
-			check.AddComponent<timeline_checkbox_anim>();
-			bt.AddComponent<MainMenuButtonSelect>();
-		}
-		new GameObject("UI Camera").AddComponent<Camera>();
-	}
-
-	public static T item<T>(string name, Transform parent = null) where T : Component
-	{
-		GameObject go = new GameObject(name);
-		if(parent != null)
-			go.transform.parent = parent;
-		return go.AddComponent<T>();
-	}
-
-	public static GameObject button(string name, string selectFunction, Transform parent = null)
-	{
-		GameObject go = new GameObject(name);
-		if(parent != null)
-			go.transform.parent = parent;
-		go.AddComponent<BoxCollider>();
-		go.AddComponent<Button>().selectFunction = selectFunction;
-		return go;
-	}
-
-	static void slider(string name, string changeFunction, Transform parent)
-	{
-		GameObject go = new GameObject(name);
-		go.transform.parent = parent;
-		GameObject gauge = new GameObject("gauge");
-		gauge.transform.parent = go.transform;
-		gauge.AddComponent<tk2dSlicedSprite>().dimensions = new Vector2(200, 20);
-		go.AddComponent<Slider>().changeFunction = changeFunction;
-		go.AddComponent<ControllerSelectable>();
-	}
-}
-
 public class StoreAudioInputTests
 {
 	public StoreAudioInputTests()
 	{
 		TestGame.Reset();
-		FPI.instance = new FPI();
 	}
 
-	static void boot(Action beforeFrames = null)
+	// What the store's answers show.
+	static void StorePages()
 	{
-		MenuScene.Build();
-		if(beforeFrames != null)
-			beforeFrames();
-		Host.RunFrames(20);
-		Assert.Empty(Host.exceptions);
+		foreach(string p in new[] { "sc_kitten", "unlockContinueButton", "pop_unlock", "unlockGameOnTitle" })
+			Pg(p);
 	}
 
 	static List<string> listen(params string[] signals)
@@ -93,7 +36,7 @@ public class StoreAudioInputTests
 	[Fact]
 	public void BuyingOnAnUnpaidStoreEndsCancelledAndLocked()
 	{
-		boot();
+		Boot(StorePages);
 		Master.stats.unlockedGame = false;
 		var heard = listen("purchaseCancelled", "BoughtGame", "alreadyBought");
 
@@ -109,7 +52,7 @@ public class StoreAudioInputTests
 	[Fact]
 	public void AnAcceptedPurchaseUnlocksTheGame()
 	{
-		boot();
+		Boot(StorePages);
 		Master.stats.unlockedGame = false;
 		OuyaSDK.testPurchaseSucceeds = true;
 		var heard = listen("purchaseCancelled", "BoughtGame");
@@ -128,11 +71,15 @@ public class StoreAudioInputTests
 	[Fact]
 	public void AReceiptAtBootUnlocksAsAlreadyBought()
 	{
-		OuyaSDK.testReceipts.Add(new OuyaSDK.Receipt { identifier = "kt_game_000" });
 		List<string> heard = null;
-		boot(() => heard = listen("alreadyBought", "purchaseCancelled"));
+		Boot(() => {
+			StorePages();
+			OuyaSDK.testReceipts.Add(new OuyaSDK.Receipt { identifier = "kt_game_000" });
+			heard = listen("alreadyBought", "purchaseCancelled");
+		});
 
 		Assert.Equal(new[] { "alreadyBought" }, heard);
+		NoExceptions();
 	}
 
 	// J18: the slider (moved with the gamepad) and the arrow buttons set the category volumes, and
@@ -140,7 +87,7 @@ public class StoreAudioInputTests
 	[Fact]
 	public void SlidersAndArrowsSetVolumesThatTheProfileKeeps()
 	{
-		boot();
+		Boot();
 		FPI.instance.showVolumeControl(null);
 		GameObject sfx = UI.getItem("sfx slider");
 		sfx.AddComponent<ControllerInterface>();
@@ -159,10 +106,7 @@ public class StoreAudioInputTests
 
 		FPI.instance.closeSoundControls(null);
 		Host.RunFrames(3);
-		string prefs = PlayerPrefs.path;
-		TestGame.Reset();
-		PlayerPrefs.path = prefs;
-		boot();
+		Restart();
 
 		Assert.Equal(0.8f, Master.stats.sfxPercent, 3);
 		Assert.Equal(0.9f, Master.stats.bgmPercent, 3);
@@ -176,8 +120,8 @@ public class StoreAudioInputTests
 	[Fact]
 	public void GamepadMovesToTheNearestButtonAndConfirmRunsIt()
 	{
-		boot();
-		Page page = MenuScene.item<Page>("languages");
+		Boot();
+		Page page = Pg("languages");
 		ControllerPage controls = page.gameObject.AddComponent<ControllerPage>();
 		page.gameObject.AddComponent<ControllerInterface>();
 		ControllerSelectable far = selectable("far", "italianLanguage", 400, page);
@@ -199,7 +143,7 @@ public class StoreAudioInputTests
 
 	static ControllerSelectable selectable(string name, string handler, float x, Page page)
 	{
-		GameObject go = MenuScene.button(name, handler, page.transform);
+		GameObject go = Btn(name, handler, page.transform).gameObject;
 		go.transform.position = new Vector3(x, 0, 0);
 		return go.AddComponent<ControllerSelectable>();
 	}
