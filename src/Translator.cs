@@ -56,7 +56,7 @@ public class Translator : MonoBehaviour {
 		textField.translating = true;
 		for(int j = 0; j<keys.Length; j++){
 			bool found = false;
-			key = keys[j];
+			string key = keys[j];
 			string[] translations;
 			if(index.TryGetValue(key,out translations)){
 				if(translations.Length > (int)_language){

@@ -92,7 +92,7 @@ public class UI : MonoBehaviour{
 	public static void showGroup(string group, bool instant = false) {
 		// Throws if the group was never created through addItemToGroup.
 		foreach(Page page in pageGroups[group]) {
-			page.show(instant, false);
+			page.show(true, instant);
 		}
 	}
 

@@ -387,7 +387,7 @@ public class ServicesTests : IDisposable
 	}
 
 	[Fact]
-	public void UI_a_page_shown_hides_the_others_of_its_group_unless_told_not_to_and_hideGroup_hides_them_all()
+	public void UI_a_page_shown_hides_the_others_of_its_group_unless_told_not_to_and_hideGroup_showGroup_take_them_all()
 	{
 		TestGame.Boot();
 		Page a = Pg("pageA", null, "g"), b = Pg("pageB", null, "g"), free = Pg("free");
@@ -401,6 +401,8 @@ public class ServicesTests : IDisposable
 		UI.hideGroup("g");
 		Assert.Equal("False False True", a.shown + " " + b.shown + " " + free.shown);
 		Assert.False(a.gameObject.activeSelf);
+		UI.showGroup("g");
+		Assert.True(a.shown && b.shown);
 	}
 
 	// Answers the highlight messages a button group sends.
@@ -543,9 +545,7 @@ public class ServicesTests : IDisposable
 		Assert.Equal(new[] { "Play / Quit", "Play", "Quit" }, texts.Select(t => t.text));
 
 		Translator.language = Language.german;
-		// The compound text isn't checked again: after its first translation it keeps only its last
-		// key (a fault of Translator.onChangeLanguage, reported).
-		Assert.Equal(new[] { "Spielen", "quit" }, texts.Skip(1).Select(t => t.text));
+		Assert.Equal(new[] { "Spielen / quit", "Spielen", "quit" }, texts.Select(t => t.text));
 	}
 
 	// ---- BonusSpawner
