@@ -1,5 +1,4 @@
 // Stand-in of the Unity engine: Component, Behaviour, MonoBehaviour.
-using System;
 
 namespace UnityEngine {
 
@@ -13,9 +12,7 @@ namespace UnityEngine {
 		public Collider collider { get { return go.GetComponent<Collider>(); } }
 		public AudioSource audio { get { return go.GetComponent<AudioSource>(); } }
 
-		public Component GetComponent(Type type) { return go.GetComponent(type); }
 		public T GetComponent<T>() where T : Component { return go.GetComponent<T>(); }
-		public T[] GetComponents<T>() where T : Component { return go.GetComponents<T>(); }
 		public T GetComponentInChildren<T>() where T : Component { return go.GetComponentInChildren<T>(); }
 		public T[] GetComponentsInChildren<T>() where T : Component { return go.GetComponentsInChildren<T>(); }
 

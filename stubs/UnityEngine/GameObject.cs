@@ -1,6 +1,7 @@
 // Stand-in of the Unity engine: GameObject (components, activation, Find, SendMessage).
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine {
 
@@ -67,8 +68,19 @@ namespace UnityEngine {
 				if(r.requiredComponent != null && GetComponent(r.requiredComponent) == null) AddComponent(r.requiredComponent);
 			}
 			Component c = AddRaw(componentType);
+			EmptyStrings(c);
 			if(activeInHierarchy) Host.Awake(c);
 			return c;
+		}
+		// As Unity's serializer gives them: a serialized string field (public or [SerializeField], not
+		// [NonSerialized] or readonly) is "" rather than null.
+		static void EmptyStrings(Component c) {
+			for(Type t = c.GetType(); t != typeof(Component); t = t.BaseType) {
+				foreach(FieldInfo f in t.GetFields(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
+					if(f.FieldType == typeof(string) && (f.IsPublic || f.IsDefined(typeof(SerializeField), false))
+						&& !f.IsDefined(typeof(NonSerializedAttribute), false) && !f.IsInitOnly && f.GetValue(c) == null) f.SetValue(c, "");
+				}
+			}
 		}
 		internal Component AddRaw(Type t) {
 			Component c = (Component)Activator.CreateInstance(t, true);

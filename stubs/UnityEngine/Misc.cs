@@ -58,13 +58,12 @@ namespace UnityEngine {
 	}
 
 	public class SphereCollider : Collider {
-		public Vector3 center { get; set; }
 		public float radius { get; set; } = 0.5f;
 		public override Bounds bounds {
 			get {
 				Vector3 s = transform.lossyScale;
 				float r = radius * Math.Max(Math.Abs(s.x), Math.Max(Math.Abs(s.y), Math.Abs(s.z)));
-				return new Bounds(transform.TransformPoint(center), new Vector3(r, r, r) * 2);
+				return new Bounds(transform.position, new Vector3(r, r, r) * 2);
 			}
 		}
 	}
@@ -72,10 +71,9 @@ namespace UnityEngine {
 	public class Renderer : Component {
 		Material _material;
 		public bool enabled { get; set; } = true;
-		public Material material { get { return _material ?? (_material = new Material()); } set { _material = value; } }
-		// The mesh's bounds in local space (nothing is drawn here: whoever builds the mesh sets them).
-		public Bounds localBounds { get; set; }
-		public Bounds bounds { get { return Collider.World(transform, localBounds.center, localBounds.extents); } }
+		public Material material { get { return _material ?? (_material = new Material()); } }
+		// No mesh is built here: the bounds are a point at the object's position.
+		public Bounds bounds { get { return new Bounds(transform.position, Vector3.zero); } }
 	}
 
 	public class MeshRenderer : Renderer {

@@ -16,7 +16,6 @@ namespace UnityEngine {
 			get { Component c = this as Component; return c != null ? (ReferenceEquals(c.go, null) ? "" : c.go._name) : _name; }
 			set { Component c = this as Component; if(c != null) { if(!ReferenceEquals(c.go, null)) c.go._name = value; } else _name = value; }
 		}
-		public int GetInstanceID() { return id; }
 		public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 
 		// A destroyed object equals null and converts to false, as in Unity.
@@ -81,13 +80,15 @@ namespace UnityEngine {
 			return dst;
 		}
 
-		// Copies the instance fields declared below 'stop' the way serialization would: Object references are
-		// remapped, arrays/lists and [Serializable] classes of this assembly are copied deep, other reference
-		// types (dictionaries, delegates...) and [NonSerialized]/readonly fields keep the clone's own value.
+		// Copies the instance fields declared below 'stop' the way serialization would: the engine's own state,
+		// and of the scripts' classes the public and [SerializeField] fields. Object references are remapped,
+		// arrays/lists and [Serializable] classes of this assembly are copied deep, other reference types
+		// (dictionaries, delegates...), private and [NonSerialized]/readonly fields keep the clone's own value.
 		static void CopyFields(object src, object dst, Dictionary<Object, Object> map, Type stop, int depth) {
 			for(Type t = src.GetType(); t != null && t != stop; t = t.BaseType) {
 				foreach(FieldInfo f in t.GetFields(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
-					if(f.IsDefined(typeof(NonSerializedAttribute), false) || f.IsInitOnly || !Copyable(f.FieldType)) continue;
+					if(f.IsDefined(typeof(NonSerializedAttribute), false) || f.IsInitOnly || !Copyable(f.FieldType)
+						|| !(f.IsPublic || f.IsDefined(typeof(SerializeField), false) || t.Namespace == "UnityEngine")) continue;
 					f.SetValue(dst, CopyValue(f.GetValue(src), map, depth));
 				}
 			}
