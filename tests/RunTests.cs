@@ -180,9 +180,13 @@ public class RunTests
 	}
 
 	// Scene "gameplay" loaded and the story run begun from the main menu, up to the launcher.
-	void StartRun(Action profile = null)
+	void StartRun(Action profile = null, Action ui = null)
 	{
-		Boot(RunUI);
+		Boot(() => {
+			RunUI();
+			if(ui != null)
+				ui();
+		});
 		RegisterPrefabs();
 		Serialize();
 		Host.sceneBuilders["gameplay"] = BuildGameplay;
@@ -543,10 +547,42 @@ public class RunTests
 
 	// ---- J12
 
-	[Fact]
-	public void J12_each_floor_gives_its_reward()
+	// The reward screen: the objects its timeline and texts name, the swipe, the button that
+	// shows once the timeline ends, and the screen itself clicked to go on.
+	static void PrincessScreen()
 	{
-		Boot();
+		Pg("princessContinueButton");
+		var screen = Go("sc_newPrincess", root, typeof(BoxCollider));
+		Go("swipe", screen.transform, typeof(tk2dAnimatedSprite));
+		var item = Go("newItem", screen.transform);
+		Spr("pic", item.transform);
+		foreach(string n in new[] { "itemName", "description" })
+			Go(n, item.transform, typeof(tk2dTextMesh));
+		Tl<timeline_newPrinc>(screen, "savedPrincess", "savedPrincessRays", "savedPrincessText");
+		var page = screen.AddComponent<NewPrincessScreen>();
+		var names = new string[10];
+		for(int i = 0; i < 10; i++)
+			names[i] = "item" + (i + 1);
+		Set(page, "itemNames", names);
+		Set(page, "itemDesc", Array.ConvertAll(names, n => n + " desc"));
+		screen.AddComponent<Button>().selectFunction = "goOnPrincess";
+	}
+
+	[Fact]
+	public void J12_a_run_past_ten_floors_shows_each_princess_with_her_reward_and_goes_on_to_the_debrief()
+	{
+		StartRun(null, PrincessScreen);
+		var burst = Prefab("starburst", typeof(Pooled));
+		Spr("bit", burst.transform);
+		burst.AddComponent<RoundParticlesExplosion>();
+		Serialize();
+		// The run ends past the tenth door: one screen per new floor, each after the one before.
+		LevelEventMonitor.numDoors = 10;
+		GameMaster.died();
+		var screen = (NewPrincessScreen)UI.getPage("sc_newPrincess");
+		Button button = screen.GetComponent<Button>();
+		Page goOn = UI.getPage("princessContinueButton");
+		tk2dSprite princess = screen.transform.FindChild("savedPrincess").GetComponent<tk2dSprite>();
 		MainCharStatsVO stats = Master.stats.mainStats;
 		// Per floor: bonus spawns, bomb, hornMin, hornMax, hearts (a new game has no potion).
 		int[][] expected = {
@@ -554,10 +590,23 @@ public class RunTests
 			new[] { 4, 1, 1, 1, 1 }, new[] { 4, 2, 1, 1, 1 }, new[] { 4, 2, 1, 2, 1 }, new[] { 4, 2, 1, 2, 2 },
 			new[] { 4, 2, 1, 3, 2 }, new[] { 4, 3, 1, 3, 2 } };
 		for(int floor = 1; floor <= 10; floor++) {
-			FPI.unlockNewFeature(floor);
-			int[] e = expected[floor - 1];
-			Assert.Equal(e, new[] { Master.stats.bonusSpawns.Count, stats.bomb, stats.hornMin, stats.hornMax, stats.hearts });
+			Host.RunFrames(21);
+			Assert.True(screen.shown);
+			Assert.Equal(princess.GetSpriteIdByName("newPrinc_princess_0" + (floor - 1).ToString("00")), princess.spriteId);
+			Assert.Equal("item" + floor, screen.transform.FindChild("newItem/itemName").GetComponent<tk2dTextMesh>().text);
+			Assert.Equal(expected[floor - 1], new[] { Master.stats.bonusSpawns.Count, stats.bomb, stats.hornMin, stats.hornMax, stats.hearts });
+			// A click before the timeline ends doesn't go on.
+			button.select();
+			Host.RunFrames(131);
+			Assert.True(screen.shown);
+			Assert.True(goOn.shown);
+			Assert.NotNull(screen.transform.FindChild("starburst(Clone)"));
+			button.select();
+			Assert.False(goOn.shown);
 		}
+		Host.RunFrames(21);
+		Assert.False(screen.shown);
+		Assert.True(UI.getPage("sc_debrief").shown);
 		Assert.Equal(new[] { "gold", "bombs", "goodies", "cor" }, Master.stats.bonusSpawns.ConvertAll(b => b.name));
 		Assert.True(Master.stats.potionTab);
 		NoExceptions();
