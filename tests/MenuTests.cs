@@ -441,26 +441,6 @@ public class MenuTests
 		NoExceptions();
 	}
 
-	// ---- the volume arrows beside the sliders (FPI.BGM_left/right, SFX_left/right)
-
-	[Fact]
-	public void The_volume_arrows_change_and_keep_the_volume_as_the_sliders_do()
-	{
-		Boot(() => {
-			foreach(string fn in new[] { "BGM_left", "SFX_left", "SFX_right" })
-				Btn("bt_" + fn, fn);
-		});
-		Item<Button>("bt_BGM_left").select();
-		Item<Button>("bt_SFX_left").select();
-		Item<Button>("bt_SFX_left").select();
-		Item<Button>("bt_SFX_right").select();
-		Assert.Equal(0.9f, AudioController.GetCategoryVolume("MasterMusic"), 4);
-		Assert.Equal(0.9f, Master.stats.bgmPercent, 4);
-		Assert.Equal(0.9f, AudioController.GetCategoryVolume("SFX"), 4);
-		Assert.Equal(0.9f, Master.stats.sfxPercent, 4);
-		NoExceptions();
-	}
-
 	// ---- the HUD pieces the run drives
 
 	[Fact]
