@@ -99,6 +99,9 @@ public class Door : BasicSimpleEntity
                 BossBase.boss.doors.Add(this);
             if (toSpawn != null && !toSpawn.isDead)
                 toSpawn.externalDie();
+            else if (name == "masterDoor")
+                // The master turret has died: its wave ends, as an emptied queue ends the others.
+                BossBase.boss.planNextSpawns();
             toSpawn = null;
             BossBase.boss.onCheckDoors();
             AudioController.Play("trapdoor_close");

@@ -469,24 +469,24 @@ public class RunTests
 		ending.AddComponent<BossEndingAnim>();
 	}
 
-	[Fact]
-	public void J9_the_boss_is_beaten_in_three_phases_and_the_story_ends()
+	// The story schedule's next event is the boss, once all doors are passed.
+	BossBase ReachBoss()
 	{
 		Launch();
 		RegisterBoss();
 		Serialize();
 		Host.RunFrames(60);
-		var movie = Go("Movie", Pg("sc_movie_ending", group: "movie").transform, typeof(MeshRenderer), typeof(AudioSource));
-		movie.GetComponent<MeshRenderer>().material.mainTexture = new MovieTexture();
-		Go("waiter", null, typeof(MovieWaiter));
-		// All doors passed: the schedule's next event is the boss.
 		GameHelper helper = GameMaster.helper;
 		helper.currentLevel.events.RemoveAll(e => e.type == "door");
 		helper.currentDist = helper.currentLevel.totalTime;
 		Host.RunFrames(2);
 		Assert.True(helper.inBoss);
-		BossBase boss = BossBase.boss;
-		// The player clears what comes out of the doors, the boss's weak point too.
+		return BossBase.boss;
+	}
+
+	// The player clears what comes out of the doors, the boss's weak point too.
+	static void FightUntilTheEnd(BossBase boss)
+	{
 		Door[] doors = boss.GetComponentsInChildren<Door>();
 		for(int i = 0; i < 9000 && !Global.finishedBoss; i++) {
 			Host.RunFrames(1);
@@ -497,13 +497,44 @@ public class RunTests
 						e.getHurt(1000);
 				}
 		}
-		Assert.Equal(3, boss.myPhase);
 		Assert.True(Global.finishedBoss);
+	}
+
+	[Fact]
+	public void J9_the_boss_is_beaten_in_three_phases_and_the_story_ends()
+	{
+		BossBase boss = ReachBoss();
+		var movie = Go("Movie", Pg("sc_movie_ending", group: "movie").transform, typeof(MeshRenderer), typeof(AudioSource));
+		movie.GetComponent<MeshRenderer>().material.mainTexture = new MovieTexture();
+		Go("waiter", null, typeof(MovieWaiter));
+		FightUntilTheEnd(boss);
+		Assert.Equal(3, boss.myPhase);
 		for(int i = 0; i < 2000 && !Master.stats.finishedStory; i++)
 			Host.RunFrames(1);
 		Assert.True(Master.stats.finishedStory);
 		Assert.Equal(10, Master.stats.lastFloor);
 		Assert.True(FPI.instance.killedBoss);
+		NoExceptions();
+	}
+
+	[Fact]
+	public void J9_the_master_turret_wave_ends_with_the_master_turret_and_the_weak_point_comes_back()
+	{
+		BossBase boss = ReachBoss();
+		Host.RunFrames(400);
+		// Into phase 2, then a master-turret wave.
+		boss.myPhase = 1;
+		boss.changePhase();
+		Host.RunFrames(61);
+		Set(boss, "spawnSpecial", true);
+		boss.planNextSpawns();
+		Door master = boss.myMasterTurretDoor;
+		for(int i = 0; i < 2000 && !master.opened; i++)
+			Host.RunFrames(1);
+		Host.RunFrames(41);
+		Get<BasicEnemy>(master, "toSpawn").getHurt(1000);
+		Assert.False(master.opened);
+		FightUntilTheEnd(boss);
 		NoExceptions();
 	}
 
