@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// The start: builds the first scene (and registers scene "UI") and runs the player loop for the given number of frames
-/// (by default 600, ten seconds: the 6.5 s intro, then the boot).
+/// The start: registers scene "UI", builds the first scene and runs the player loop for the given
+/// number of frames (by default 600, ten seconds: the 6.5 s intro, then the boot).
 /// </summary>
 public static class Program
 {
@@ -13,8 +13,9 @@ public static class Program
 		Host.sceneBuilders["UI"] = () => UIScene.Build();
 		FirstScene.Build();
 		Host.RunFrames(frames);
+		Page title = UI.getPage("sc_title");
 		Console.WriteLine("Ran " + frames + " frames; Master.started=" + Master.started + ", golds=" + (Master.started ? Master.stats.golds.ToString() : "-")
-			+ ", title shown=" + (UI.getPage("sc_title") != null && UI.getPage("sc_title").shown));
+			+ ", title shown=" + (title != null && title.shown));
 		return 0;
 	}
 }
