@@ -104,7 +104,11 @@ public class BasicEnemy : BasicEntity, IPoolable
 		set{
 			// The life bar is unparented while the base flips the facing, so that it keeps its own
 			// orientation.
-			if(myLifeBar == null || value == base.looksStraight){
+			if(myLifeBar == null){
+				base.looksStraight = value;
+				return;
+			}
+			if(value == base.looksStraight){
 				return;
 			}
 			Transform lifeBarTrans = myLifeBar.transform;
@@ -529,7 +533,8 @@ public class BasicEnemy : BasicEntity, IPoolable
 		}
 	}
 	protected virtual void addCombo(MainChar player){
-		player.addCombo();
+		if(player != null)
+			player.addCombo();
 	}
 	protected virtual void spawnBonus(){
 		

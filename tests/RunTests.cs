@@ -297,6 +297,12 @@ public class RunTests
 		Assert.Equal("+1", GameObject.Find("spdPopup(Clone)").GetComponentInChildren<tk2dTextMesh>().text);
 		Assert.Equal(1 / 14f, UI.getItem("comboMeter").GetComponentInChildren<tk2dClippedSpriteSample>().clipTopRight.y, 4);
 
+		// An enemy that sets off to the right turns to face right.
+		var walker = Pooled.instantiate("enemies/monsters/basicLv3").GetComponent<BasicEnemy>();
+		walker.vX = 2;
+		walker.init2();
+		Assert.False(walker.looksStraight);
+
 		// Against his body once he falls again: the hero is hurt.
 		Host.RunFrames(70);
 		at = hero.transform.position;
