@@ -30,10 +30,14 @@ public class BasicLevel : MonoBehaviour
     public int totalTime;
 
     /// <summary>
-    /// Listens from the constructor; OnDestroy must cancel it or a destroyed level keeps getting
+    /// Listens from Awake; OnDestroy must cancel it or a destroyed level keeps getting
     /// called.
     /// </summary>
     public BasicLevel()
+    {
+    }
+
+    void Awake()
     {
         GameMaster.caller.Listen("initializeGameplay", setTimeline);
     }
