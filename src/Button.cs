@@ -34,12 +34,12 @@ public class Button : UI
         GetComponent<BoxCollider>().enabled = true;
     }
     /// <summary>
-    /// Enables every button whose tag differs from the value; buttons carrying that tag keep their
+    /// Enables every button whose tag matches the value; buttons with other tags keep their
     /// current state.
     /// </summary>
     void onEnableTag(string val)
     {
-        if(tag != val)
+        if(tag == val)
             GetComponent<BoxCollider>().enabled = true;
     }
     void onDisableAll()
@@ -67,12 +67,12 @@ public class Button : UI
             collider.isTrigger = true;
             collider.center = mr.bounds.center - transform.position;
 
-            // Bounds are in world space; multiplying by local/lossy scale turns them into this
-            // object's scale. With localScale 1 under a parent scaled 2, an extent of 4 becomes 2.
+            // Bounds are in world space; dividing by lossy scale turns them into this
+            // object's local space. With localScale 1 under a parent scaled 2, an extent of 4 becomes 2.
             Vector3 size = mr.bounds.extents;
-            size.x *= mr.transform.localScale.x / mr.transform.lossyScale.x;
-            size.y *= mr.transform.localScale.y / mr.transform.lossyScale.y;
-            size.z *= mr.transform.localScale.z / mr.transform.lossyScale.z;
+            size.x /= mr.transform.lossyScale.x;
+            size.y /= mr.transform.lossyScale.y;
+            size.z /= mr.transform.lossyScale.z;
 
             collider.extents = size;
         }
