@@ -489,8 +489,8 @@ public class MissionMaster : MonoBehaviour {
 			
 			case ']': 
 				brackets--;
-				if(delayed) {
-					// An empty [] makes equality hold a single element and would throw here.
+				if(delayed && index > lastIndex + 1) {
+					// An empty [] adds no pair.
 					string[] equality = str.Substring(lastIndex+1, index - lastIndex - 1).Split('=');
 					current.Add(equality[0], equality[1]);
 					lastIndex = index;
