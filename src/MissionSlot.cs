@@ -8,9 +8,11 @@ public partial class MissionSlot{
 		}
 		set {
 			_mission = value;
-			// Each assignment adds a listener on the trigger, and an older mission's listener is
+			// Each non-null assignment adds a listener on the trigger, and an older mission's listener is
 			// not removed here.
-			MissionMaster.caller.Listen(mission.trigger, onTrigger);
+			if (value != null) {
+				MissionMaster.caller.Listen(mission.trigger, onTrigger);
+			}
 		}
 	}
 	
