@@ -106,7 +106,7 @@ public class MissionStripe : MonoBehaviour {
     }
 
     private void visible(bool val) {
-        // noMission tracks hidden state; forceInvisible and forceVisible leave stripes hidden for
+        // noMission tracks hidden-for-unavailability state; forceInvisible and forceVisible leave stripes hidden for
         // unavailability untouched.
         noMission = !val;
         Renderer[] rends = GetComponentsInChildren<Renderer>();
@@ -130,7 +130,7 @@ public class MissionStripe : MonoBehaviour {
     }
 
     internal void forceInvisible() {
-        if (!noMission) visible(false);
+        if (!noMission) { visible(false); noMission = false; }
     }
 
     internal void forceVisible() {
