@@ -257,7 +257,7 @@ public class Pooled : MonoBehaviour {
 
     /// <summary>
     /// Appends the Behaviours of extra objects so pool and Unpool toggle them too. It also sets
-    /// isComplex, and Unpool then reads renderers and colliders, so those must not be null.
+    /// isComplex, and Unpool then reads renderers and colliders, so null ones become empty.
     /// </summary>
     public void addGameObject(params GameObject[] gos) {
         int ii = gos.Length;
@@ -271,6 +271,8 @@ public class Pooled : MonoBehaviour {
 
         Behaviour[] newBeh = allBehaviour.ToArray();
         Behaviour[] mainBeh = new Behaviour[newBeh.Length + behaviours.Length];
+        renderers = renderers ?? new Renderer[0];
+        colliders = colliders ?? new Collider[0];
 
         Array.Copy(behaviours, mainBeh, behaviours.Length);
         Array.Copy(newBeh, 0, mainBeh, behaviours.Length, newBeh.Length);
@@ -283,6 +285,8 @@ public class Pooled : MonoBehaviour {
 
         Behaviour[] newBeh = go.GetComponents<Behaviour>();
         Behaviour[] mainBeh = new Behaviour[newBeh.Length + behaviours.Length];
+        renderers = renderers ?? new Renderer[0];
+        colliders = colliders ?? new Collider[0];
 
         Array.Copy(behaviours, mainBeh, behaviours.Length);
         Array.Copy(newBeh, 0, mainBeh, behaviours.Length, newBeh.Length);
