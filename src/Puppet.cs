@@ -205,8 +205,9 @@ public class Puppet : MonoBehaviour {
             tweens = new Dictionary<string, TweenPausedCouple>();
         }
         Tweener t = HOTween.To(p_target, p_duration, p_parms);
-        // A tween started while the puppet is disabled starts paused. It records paused=true, so
-        // ResumeTweens will not start it.
+        bool pausedAtStart = t.isPaused;
+        // A tween started while the puppet is disabled starts paused. It records its own pause
+        // state, so ResumeTweens starts it unless it was created paused.
         if (!enabled) {
             t.Pause();
         }
@@ -217,7 +218,7 @@ public class Puppet : MonoBehaviour {
         }
         // Stores the pause state at creation, so a later resume keeps a tween paused if it was
         // paused before.
-        tweens.Add(tag, new TweenPausedCouple(t, t.isPaused));
+        tweens.Add(tag, new TweenPausedCouple(t, pausedAtStart));
 
         return t;
     }
@@ -267,14 +268,14 @@ public class Puppet : MonoBehaviour {
             var list = myDelays.Values;
             foreach (Delay wtd in list) {
                 puppetMaster.tasks.Remove(wtd);
-                inactiveDelays.Add(wtd);
+                if (!inactiveDelays.Contains(wtd)) inactiveDelays.Add(wtd);
                 wtd.enabled = false;
             }
         } else {
             if (myDelays.ContainsKey(tag)) {
                 Delay wtd = myDelays[tag];
                 puppetMaster.tasks.Remove(wtd);
-                inactiveDelays.Add(wtd);
+                if (!inactiveDelays.Contains(wtd)) inactiveDelays.Add(wtd);
                 wtd.enabled = false;
             }
         }
@@ -531,6 +532,7 @@ public class Puppet : MonoBehaviour {
     }
 
     public virtual void Resume() {
+        bool wasActive = isActive;
         var i = GetComponentsInChildren<Behaviour>();
         int ii = i.Length;
         while (ii-- > 0) {
@@ -539,7 +541,9 @@ public class Puppet : MonoBehaviour {
         isActive = true;
 
         ResumeWaitToDo();
-        ResumeUpdates();
+        if (!wasActive) {
+            ResumeUpdates();
+        }
         ResumeTweens();
     }
 

@@ -328,10 +328,15 @@ public class ServicesTests : IDisposable
 		Host.RunFrames(10);
 		Assert.True(pup.GetTween("rise").isPaused);
 		Assert.Equal(y, pup.transform.localPosition.y);
+		// A tween started during the pause waits for it to end.
+		pup.Tween(pup.transform, 0.5f, new TweenParms().Prop("localScale", new Vector3(2, 2, 2)), "grow");
+		Host.RunFrames(40);
+		Assert.Equal(1f, pup.transform.localScale.x);
 
 		PuppetMaster.gameState = ActiveState.Play;
 		Host.RunFrames(60);
 		Assert.Equal(50f, pup.transform.localPosition.y, 3);
+		Assert.Equal(2f, pup.transform.localScale.x, 3);
 	}
 
 	[Fact]
