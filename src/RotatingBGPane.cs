@@ -30,10 +30,19 @@ public class RotatingBGPane : MonoBehaviour {
 				y2 = ang;
 			}
 		}
-		// A spread above 180 degrees means the angles wrap past 0, so the high end is folded back.
+		// A spread above 180 degrees means the angles wrap past 0, so the high angles are shifted down a full turn.
 		float beetween = y2 -y1;
 		if(beetween > 180) {
-			y2 = 360 - y2;
+			y1 = 1000f;
+			y2 = -1000f;
+			for(int i = childs.Length; i --> 0;) {
+				float ang = childs[i].rotation.eulerAngles.z;
+				if(ang > 180) {
+					ang -= 360;
+				}
+				y1 = Mathf.Min(y1, ang);
+				y2 = Mathf.Max(y2, ang);
+			}
 			beetween = y2 - y1;
 		}
 		// With 5 children spread over 100 degrees the spacing is 25; a single child divides by
