@@ -105,9 +105,9 @@ public class Shooter : BasicEnemy {
         }
         idleId = sprite.spriteId;
         if (trumps != null) {
-            // All trumps share the first trump's idle sprite id. The attack and prepare ids are
-            // looked up in the body sprite's collection.
-            idleIdTrump = trumps[0].spriteId;
+            // All trumps share the first present trump's idle sprite id. The attack and prepare ids
+            // are looked up in the body sprite's collection.
+            idleIdTrump = Array.Find(trumps, trump => trump != null).spriteId;
             attackIdTrump = sprite.GetSpriteIdByName(attackImgTrump);
             prepareIdTrump = sprite.GetSpriteIdByName(prepareImgTrump);
         }
@@ -155,6 +155,7 @@ public class Shooter : BasicEnemy {
         if (trumps != null) {
             i = trumps.Length;
             while (i-- > 0) {
+                if (trumps[i] == null) continue;
                 trumps[i].spriteId = idleIdTrump;
                 trumps[i].transform.localPosition = origs[i];
             }
@@ -182,6 +183,7 @@ public class Shooter : BasicEnemy {
         if (trumps != null) {
             int i = trumps.Length;
             while (i-- > 0) {
+                if (trumps[i] == null) continue;
                 trumps[i].spriteId = prepareIdTrump;
                 // Trumps move 4 units down in the parent's space during the warning, and shoot
                 // puts them back.
@@ -201,6 +203,7 @@ public class Shooter : BasicEnemy {
             if (trumps != null) {
                 int i = trumps.Length;
                 while (i-- > 0) {
+                    if (trumps[i] == null) continue;
                     trumps[i].spriteId = attackIdTrump;
                     trumps[i].transform.localPosition = origs[i];
                 }
@@ -224,6 +227,7 @@ public class Shooter : BasicEnemy {
         sprite.spriteId = idleId;
         if (trumps != null) {
             foreach (tk2dSprite trump in trumps) {
+                if (trump == null) continue;
                 trump.spriteId = idleIdTrump;
             }
         }
@@ -262,7 +266,9 @@ public class Shooter : BasicEnemy {
     }
 
     protected virtual void endBurst() {
-        repeat = maxRepeat;
+        if (repeat == 0) {
+            repeat = maxRepeat;
+        }
     }
 
     protected virtual void shootProjectile(float speed, Vector3 angStart, Transform ptDiff) {
