@@ -108,7 +108,7 @@ public class ShooterBossEnemy : Shooter {
         }
         vY = vX = forceX = forceY = 0;
         // Bosses above 50 health hide their life bar.
-        if (health > 50.0f) {
+        if (health > 50.0f && myLifeBar != null) {
             myLifeBar.visible = false;
         }
         speedToGive = 0;
