@@ -68,11 +68,12 @@ public class Syncher : MonoBehaviour {
 	/// for the next clip.
 	/// </summary>
 	void onAnimComplete(tk2dAnimatedSprite sprite, int clipId) {
-		if (_onAnimationComplete != null) {
-			_onAnimationComplete();
-			_onAnimationComplete = null;
-		}
+		Action callback = _onAnimationComplete;
+		_onAnimationComplete = null;
 		sprite.animationCompleteDelegate = null;
 		puppeteer.Stop();
+		if (callback != null) {
+			callback();
+		}
 	}
 }
