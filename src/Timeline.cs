@@ -150,6 +150,7 @@ public abstract class Timeline : MonoBehaviour {
 				instr.action = callSomething;
 				if (_caller == null)
 					_caller = new Caller();
+				hasCaller = true;
 			}				
 		}
 		else if (instr.instType == "loop") {
