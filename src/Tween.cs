@@ -30,6 +30,10 @@ public class Tween
 	}
 	
 	private void OnChangeGameState(object sender, EventArgs e) {
+		if(tweener.destroyed) {
+			PuppetMaster.OnChangeGameState -= new EventHandler(OnChangeGameState);
+			return;
+		}
 		ActiveEvent ae = ((ActiveEvent)e);
 		
 		if(mode == ae.str) {

@@ -41,6 +41,11 @@ namespace Holoville.HOTween.Core {
 			get { return paused; }
 		}
 
+		/// <summary>Killed, by Kill or by reaching its end with AutoKill on.</summary>
+		public bool destroyed {
+			get { return killed; }
+		}
+
 		/// <summary>The time within the loop for an endless tween, else the time since the start.</summary>
 		public float position {
 			get { return loops < 0 && _duration > 0 ? fullElapsed % _duration : fullElapsed; }
