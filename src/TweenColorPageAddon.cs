@@ -27,6 +27,8 @@ public class TweenColorPageAddon : MonoBehaviour {
 	{
 		if(instant)
 		{
+			if(tween != null)
+				tween.Kill();
 			color = showColor;
 			update();
 			return;
