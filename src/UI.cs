@@ -178,7 +178,9 @@ public class UI : MonoBehaviour{
 	}
 
 	protected virtual void OnDestroy() {
-		// Removes by name even when this object was a duplicate that was never registered.
-		items.Remove(name);
+		// Removes the entry only when it belongs to this object, not to a registered original.
+		GameObject item;
+		if(items.TryGetValue(name, out item) && item == gameObject)
+			items.Remove(name);
 	}
 }

@@ -380,15 +380,17 @@ public class ServicesTests : IDisposable
 	{
 		TestGame.Boot();
 		Page first = Pg("twin");
-		Pg("twin");
+		Page twin = Pg("twin");
 		Page gone = Pg("gone");
 		Assert.Same(first, UI.getPage("twin"));
 		Assert.Null(UI.getPage("nobody"));
 		Assert.Throws<KeyNotFoundException>(() => UI.getItem("nobody"));
 
 		UnityEngine.Object.Destroy(gone.gameObject);
+		UnityEngine.Object.Destroy(twin.gameObject);
 		Host.RunFrames(1);
 		Assert.Null(UI.getPage("gone"));
+		Assert.Same(first, UI.getPage("twin"));
 	}
 
 	[Fact]
