@@ -131,10 +131,9 @@ public class Wizard : BasicEnemy {
 
 	private void onFinishMove(TweenEvent p_callbackData)
 	{
-		// This disappear wait is queued before releaseThem queues a second one with
-		// timeAfterShooting.
-		pup.WaitToDo(disappear, timeBeforeShooting, "mainProgression");
-		releaseThem();
+		// The balls are fired after a pause of timeBeforeShooting; releaseThem then queues the
+		// disappear wait.
+		pup.WaitToDo(releaseThem, timeBeforeShooting, "mainProgression");
 	}
 
 	private void releaseThem()
