@@ -11,8 +11,8 @@ public class Tween
 {
 	Holoville.HOTween.Tweener tweener;
 	ActiveState mode;
-	bool iP2;
-	bool iP3;
+	bool pausedByState;
+	bool wasPausedBefore;
 	
 	public static Holoville.HOTween.Tweener to(object p_target, float p_duration, TweenParms p_parms, ActiveState mode = ActiveState.Play) {
 		Holoville.HOTween.Tweener tweener = HOTween.To(p_target,p_duration,p_parms);
@@ -37,19 +37,19 @@ public class Tween
 		ActiveEvent ae = ((ActiveEvent)e);
 		
 		if(mode == ae.str) {
-			if(iP2) {
+			if(pausedByState) {
 				
-				iP2 = false;
-				if(!iP3)
+				pausedByState = false;
+				if(!wasPausedBefore)
 					tweener.Play();
 				
 			}
 		} else {
-			if(!iP2) {
-				iP2 = true;
-				// iP3 records whether the tweener was already paused, so returning to mode won't
+			if(!pausedByState) {
+				pausedByState = true;
+				// wasPausedBefore records whether the tweener was already paused, so returning to mode won't
 				// resume a tween paused elsewhere.
-				iP3 = tweener.isPaused;
+				wasPausedBefore = tweener.isPaused;
 				tweener.Pause();
 			}
 		}
