@@ -135,15 +135,15 @@ public abstract class Timeline : MonoBehaviour {
 	//creating i.e. associating functions to call (Delegates can't be serialized so do this)
 	void createInstruction(Instruction instr) {
 		if (instr.instType == "event") {
-			var someStr = instr.arg.ToLower();
-			if (someStr == "destroy") {
+			var eventName = instr.arg.ToLower();
+			if (eventName == "destroy") {
 				//programmer forgot to add Pooled component but he wants to destroy something
 				if (GetComponent<Pooled>())
 					instr.simpleAction = GetComponent<Pooled>().pool;
 				else
 					instr.simpleAction = destroyMe;
 			}
-			else if (someStr == "stop") {
+			else if (eventName == "stop") {
 				instr.simpleAction = StopAuto;
 			}
 			else {

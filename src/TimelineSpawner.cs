@@ -119,7 +119,7 @@ public class TimelineSpawner {
     }
 
     int compare(SVO x, SVO y) {
-        return (int)(x.delay - y.delay);
+        return x.delay - y.delay;
     }
 
     private List<SVO> getBulk() {
@@ -140,12 +140,12 @@ public class TimelineSpawner {
                 }
             }
         }
-		List<SVO> lspv;
+		List<SVO> wave;
 		// Random.value can return 1, which would give k equal to Count and index past the list.
 		int k = (int)(UnityEngine.Random.value * bc.arr.Count);
-		lspv = bc.arr[k];
+		wave = bc.arr[k];
 		bc.curChances = 1;
-		return lspv;
+		return wave;
     }
 
 
