@@ -157,8 +157,7 @@ public class Wizard : BasicEnemy {
 		while (i-->0)
 		{
 			var go = Instantiate(projClass) as GameObject;
-			WizardProjectile wp = go.GetComponent<WizardProjectile>();
-			projs[i] = wp;
+			projs[i] = go.GetComponent<WizardProjectile>();
 		}
 	}
 
