@@ -44,7 +44,7 @@ public class MissionStripeController : MonoBehaviour {
 		setFlashVisible(true);
 		anim.caller.Listen("timelineStop",nextMove);
 		anim.Play("cleared");
-		Master.stats.golds += (int)stripe.infos.mission.reward;
+		Master.stats.golds += stripe.infos.mission.reward;
 		MissionMaster.caller.Call("updateTotalFinished");
 		AudioController.Play("complete_mission_00");
 	}
@@ -56,7 +56,7 @@ public class MissionStripeController : MonoBehaviour {
 
 			AudioController.Play("ingame_loot_02");
 			UI.getPage("sc_missions").GetComponent<ControllerPage>().disable();
-			Master.stats.golds -= (int)stripe.infos.mission.skipFor;
+			Master.stats.golds -= stripe.infos.mission.skipFor;
 			stripe.buy();
 			stripe.infos.mission.missionStatus = MissionStatus.finished;
 			MissionMaster.caller.Call("buyingAMission");
@@ -109,30 +109,30 @@ public class MissionStripeController : MonoBehaviour {
 	public void highlight(){
 		anim.Play("select");
 		animInside.Play("select");
-		Vector3 bout = transform.localPosition;
-		bout.z = startingZ-5;
-		transform.localPosition = bout;
+		Vector3 pos = transform.localPosition;
+		pos.z = startingZ-5;
+		transform.localPosition = pos;
 	}
 	public void highlightInstant(){
 		anim.Stop("unselect");
 		animInside.Stop("unselect");
-		Vector3 bout = transform.localPosition;
-		bout.z = startingZ-5;
-		transform.localPosition = bout;
+		Vector3 pos = transform.localPosition;
+		pos.z = startingZ-5;
+		transform.localPosition = pos;
 	}
 	public void unhighlight(){
 		anim.Play("unselect");
 		animInside.Play("unselect");
-		Vector3 bout = transform.localPosition;
-		bout.z = startingZ;
-		transform.localPosition = bout;
+		Vector3 pos = transform.localPosition;
+		pos.z = startingZ;
+		transform.localPosition = pos;
 	}
 	public void unhighlightInstant(){
 		anim.Stop("select");
 		animInside.Stop("select");
-		Vector3 bout = transform.localPosition;
-		bout.z = startingZ;
-		transform.localPosition = bout;
+		Vector3 pos = transform.localPosition;
+		pos.z = startingZ;
+		transform.localPosition = pos;
 	}
 
 	public void select(){

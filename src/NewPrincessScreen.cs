@@ -11,25 +11,25 @@ public class NewPrincessScreen : Page {
 	private RoundParticlesExplosion burst;
 	
 	public void prepareToShowItemNumber(int num){
-		string answer = null;
+		string itemNumber = null;
 		if(num < 10){
-			answer = "0"+num;
+			itemNumber = "0"+num;
 		} else {
-			answer = num.ToString();
+			itemNumber = num.ToString();
 		}
 		
-		string answerPrinc = null;
+		string princessNumber = null;
 		if(num <= 10){
-			answerPrinc = "0"+(num-1);
+			princessNumber = "0"+(num-1);
 		} else {
-			answerPrinc = ((num-1).ToString());
+			princessNumber = ((num-1).ToString());
 		}
 
 		show();
 		Master.caller.Call("transit");
 		tk2dSprite princess = transform.FindChild("savedPrincess").GetComponent<tk2dSprite>();
-		princess.spriteId = princess.GetSpriteIdByName("newPrinc_princess_0"+answerPrinc);
-		transform.FindChild("newItem/pic").GetComponent<tk2dSprite>().spriteId = princess.GetSpriteIdByName("newPrinc_item_"+answer);
+		princess.spriteId = princess.GetSpriteIdByName("newPrinc_princess_0"+princessNumber);
+		transform.FindChild("newItem/pic").GetComponent<tk2dSprite>().spriteId = princess.GetSpriteIdByName("newPrinc_item_"+itemNumber);
 		tk2dTextMesh name = transform.FindChild("newItem/itemName").GetComponent<tk2dTextMesh>();
 		tk2dTextMesh desc = transform.FindChild("newItem/description").GetComponent<tk2dTextMesh>();
 		name.text = itemNames[num-1];

@@ -143,11 +143,11 @@ public class NormalParticleExplosion : MonoBehaviour, IPoolable {
     public void Update() {
         int i = parts.Length;
         // Counts live particles; when none remain the burst returns to the pool.
-        int ender = 0;
+        int liveCount = 0;
         while (i-- > 0) {
-            if (parts[i].update()) ender++;
+            if (parts[i].update()) liveCount++;
         }
-        if (ender == 0) {
+        if (liveCount == 0) {
             pool.pool();
             if (animatedSprites) {
                 foreach (tk2dAnimatedSprite anim in anims) {

@@ -19,35 +19,35 @@ public class RotatingBGPane : MonoBehaviour {
 	void Start () {
 		OnChangeSpeed += speedChanged;
 		childs = new Transform[transform.GetChildCount()];
-		float y1 = 1000f, y2 = -1000f;
+		float minAngle = 1000f, maxAngle = -1000f;
 		for(int i = childs.Length; i --> 0;) {
 			childs[i] = transform.GetChild(i);
 			float ang = childs[i].rotation.eulerAngles.z;
-			if(ang < y1) {
-				y1 = ang;
+			if(ang < minAngle) {
+				minAngle = ang;
 			}
-			if(ang > y2) {
-				y2 = ang;
+			if(ang > maxAngle) {
+				maxAngle = ang;
 			}
 		}
 		// A spread above 180 degrees means the angles wrap past 0, so the high angles are shifted down a full turn.
-		float beetween = y2 -y1;
-		if(beetween > 180) {
-			y1 = 1000f;
-			y2 = -1000f;
+		float spread = maxAngle -minAngle;
+		if(spread > 180) {
+			minAngle = 1000f;
+			maxAngle = -1000f;
 			for(int i = childs.Length; i --> 0;) {
 				float ang = childs[i].rotation.eulerAngles.z;
 				if(ang > 180) {
 					ang -= 360;
 				}
-				y1 = Mathf.Min(y1, ang);
-				y2 = Mathf.Max(y2, ang);
+				minAngle = Mathf.Min(minAngle, ang);
+				maxAngle = Mathf.Max(maxAngle, ang);
 			}
-			beetween = y2 - y1;
+			spread = maxAngle - minAngle;
 		}
 		// With 5 children spread over 100 degrees the spacing is 25; a single child divides by
 		// zero.
-		angleBetweenSwitch = (y2 - y1) / (childs.Length - 1);
+		angleBetweenSwitch = (maxAngle - minAngle) / (childs.Length - 1);
 		evaluateSpeedVector();
 		lastSwitchedAngle = currentRotation = transform.rotation.z;
 	}

@@ -13,14 +13,14 @@ public class SectionButton : Button {
 	/// <summary>
 	/// Scale from Start, used to reset the text after a language change.
 	/// </summary>
-	Vector3 startingstartingScale;
+	Vector3 originalScale;
 	
 	void Start()
 	{
 		text = GetComponentInChildren<tk2dTextMesh>();
 		font = text.font;
 		startingColor = text.color;
-		startingstartingScale = startingScale = text.scale;
+		originalScale = startingScale = text.scale;
 
 		// Waits one step after a language change, then redoes the highlight on the new text.
 		Master.caller.Listen("changeLanguage",()=> PuppetMaster.WaitToDo(onChangeLanguage0, 1, ActiveState.Generic));
@@ -31,7 +31,7 @@ public class SectionButton : Button {
 		if(highlighting)
 		{
 			unhighlightInstant();
-			text.scale = startingstartingScale;
+			text.scale = originalScale;
 			startingScale = text.scale;
 			text.Commit();
 			highlightInstant();

@@ -231,28 +231,28 @@ public class Shaker : MonoBehaviour {
 	/// </summary>
 	private void MakeYShakes(float intensity, float intensityPart, int phaseTime, int phaseTimePart,
 	                        int vibrations, float intensityLoss, Sequence sequence, bool finish = true) {
-		int zDir;
+		int dir;
 		if(Random.value > 0.5f) {
-			zDir = 1;
+			dir = 1;
 		} else {
-			zDir = -1;
+			dir = -1;
 		}
 		int vib = vibrations;
 		TweenParms parms = new TweenParms().Ease(EaseType.EaseOutQuart)
-			.Prop("localPosition", new PlugVector3Y(intensity * zDir + Random.Range(-intensityPart, intensityPart)), true);
+			.Prop("localPosition", new PlugVector3Y(intensity * dir + Random.Range(-intensityPart, intensityPart)), true);
 		sequence.Append(HOTween.To(transform, ((phaseTime + Random.Range(-phaseTimePart, phaseTimePart)) * 0.00833f), parms));
 		while(vib-- > 0) {
-			zDir *= -1;
+			dir *= -1;
 			intensity *= intensityLoss;
 			parms = new TweenParms().Ease(EaseType.EaseInOutQuart).
-																			 Prop("localPosition", new PlugVector3Y(intensity * zDir + Random.Range(-intensityPart, intensityPart)), true);
+																			 Prop("localPosition", new PlugVector3Y(intensity * dir + Random.Range(-intensityPart, intensityPart)), true);
 			sequence.Append(HOTween.To(transform, (phaseTime + Random.Range(-phaseTimePart, phaseTimePart)) * 0.0166f, parms));
 			intensity *= intensityLoss;
 			parms = new TweenParms().Ease(EaseType.EaseInOutQuint);
-			zDir *= -1;
+			dir *= -1;
 			// When finish is false the last move returns to 0, so the next chunk starts from rest.
 			if(vib > 0 || finish) {
-				parms.Prop("localPosition", new PlugVector3Y(intensity * zDir + Random.Range(-intensityPart, intensityPart)), true);
+				parms.Prop("localPosition", new PlugVector3Y(intensity * dir + Random.Range(-intensityPart, intensityPart)), true);
 			} else {
 				parms.Prop("localPosition", new PlugVector3Y(0), true);
 			}
@@ -265,27 +265,27 @@ public class Shaker : MonoBehaviour {
 	/// </summary>
 	private void MakeXShakes(float intensity, float intensityPart, int phaseTime, int phaseTimePart,
 	                        int vibrations, float intensityLoss, Sequence sequence, bool finish = true) {
-		int zDir;
+		int dir;
 		if(Random.value > 0.5f) {
-			zDir = 1;
+			dir = 1;
 		} else {
-			zDir = -1;
+			dir = -1;
 		}
 		int vib = vibrations;
 		TweenParms parms = new TweenParms().Ease(EaseType.EaseOutQuart)
-			.Prop("localPosition", new PlugVector3X(intensity * zDir + Random.Range(-intensityPart, intensityPart)), true);
+			.Prop("localPosition", new PlugVector3X(intensity * dir + Random.Range(-intensityPart, intensityPart)), true);
 		sequence.Append(HOTween.To(transform, ((phaseTime + Random.Range(-phaseTimePart, phaseTimePart)) * 0.00833f), parms));
 		while(vib-- > 0) {
-			zDir *= -1;
+			dir *= -1;
 			intensity *= intensityLoss;
 			parms = new TweenParms().Ease(EaseType.EaseInOutQuart).
-				Prop("localPosition", new PlugVector3X(intensity * zDir + Random.Range(-intensityPart, intensityPart)), true);
+				Prop("localPosition", new PlugVector3X(intensity * dir + Random.Range(-intensityPart, intensityPart)), true);
 			sequence.Append(HOTween.To(transform, (phaseTime + Random.Range(-phaseTimePart, phaseTimePart)) * 0.0166f, parms));
 			intensity *= intensityLoss;
 			parms = new TweenParms().Ease(EaseType.EaseInOutQuint);
-			zDir *= -1;
+			dir *= -1;
 			if(vib > 0 || finish) {
-				parms.Prop("localPosition", new PlugVector3X(intensity * zDir + Random.Range(-intensityPart, intensityPart)), true);
+				parms.Prop("localPosition", new PlugVector3X(intensity * dir + Random.Range(-intensityPart, intensityPart)), true);
 			} else {
 				parms.Prop("localPosition", new PlugVector3X(0), true);	
 			}

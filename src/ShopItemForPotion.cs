@@ -29,8 +29,8 @@ public class ShopItemForPotion : MonoBehaviour {
 	
 	void setFlashVisible (bool val) {
 		transform.FindChild("flash").renderer.enabled = val;
-		foreach(var tmp in transform.FindChild("missionGlow").GetComponentsInChildren<tk2dSprite>()) {
-			tmp.renderer.enabled = val;
+		foreach(var sprite in transform.FindChild("missionGlow").GetComponentsInChildren<tk2dSprite>()) {
+			sprite.renderer.enabled = val;
 		}
 	}
 	

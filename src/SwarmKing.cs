@@ -39,15 +39,15 @@ int speedOnHurt;
         float position = 0;
         // Always tweens to the opposite side of the centre, 130 to 230 units off, facing the way
         // it travels.
-        float zone = (maxX + minX) * 0.5f;
-        if (myTrans.position.x > zone)
+        float centerX = (maxX + minX) * 0.5f;
+        if (myTrans.position.x > centerX)
         {
-            position = zone - Random.Range(130, 230);
+            position = centerX - Random.Range(130, 230);
             looksStraight = false;
         }
         else
         {
-            position = zone + Random.Range(130, 230);
+            position = centerX + Random.Range(130, 230);
             looksStraight = true;
         }
         TweenParms Params = new TweenParms();

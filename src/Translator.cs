@@ -27,14 +27,14 @@ public class Translator : MonoBehaviour {
 	public int maxHeight;
 
 	private Vector3 startingFontSize;
-	private Vector3 startingstartingFontSize;
+	private Vector3 originalFontSize;
 
 	[SerializeField]
 	private bool setMaxHeight = false;
 
 	void Awake(){
 		textField = GetComponent<tk2dTextMesh>();
-		startingstartingFontSize = startingFontSize = textField.scale;
+		originalFontSize = startingFontSize = textField.scale;
 	}
 
 	void Start(){
@@ -46,7 +46,7 @@ public class Translator : MonoBehaviour {
 	}
 
 	void onChangeLanguage0(){
-		startingFontSize = textField.scale = startingstartingFontSize;
+		startingFontSize = textField.scale = originalFontSize;
 		onChangeLanguage();
 	}
 
