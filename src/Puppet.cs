@@ -47,7 +47,7 @@ public class Puppet : MonoBehaviour {
     /// </summary>
     internal virtual void init() {
         if (puppetMaster == null) {
-            puppetMaster = new GameObject("PuppetMaster", typeof (PuppetMaster)).GetComponent<PuppetMaster>(); ;
+            puppetMaster = new GameObject("PuppetMaster", typeof (PuppetMaster)).GetComponent<PuppetMaster>();
         }
 
         PuppetMaster.OnChangeGameState += new EventHandler(OnChangeGameState);
@@ -398,8 +398,7 @@ public class Puppet : MonoBehaviour {
     /// </summary>
     private void DeleteDelays() {
         var list = myDelays.Values;
-        foreach (var pair in list) {
-            var wtd = pair;
+        foreach (Delay wtd in list) {
             puppetMaster.tasks.Remove(wtd);
             wtd.destroy();
         }

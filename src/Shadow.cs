@@ -29,7 +29,7 @@ public class Shadow : MonoBehaviour {
 	}
 
 	public void start () {
-		// Clears the rotation so the bounds are measured axis-aligned. It is restored at line 50.
+		// Clears the rotation so the bounds are measured axis-aligned. It is restored at the end of start.
 		var rotBU = toFol.rotation;
 		toFol.rotation = new Quaternion();
 		
@@ -45,8 +45,7 @@ public class Shadow : MonoBehaviour {
 		diff = pos - toFol.position;
 
 		// Scales the shadow to the follower's extents, plus 0.4, so it overhangs slightly.
-		var sc = new Vector3(folSize.x / mySize.x + 0.4f, folSize.y / mySize.y + 0.4f, 1);
-		sprite.scale = sc;
+		sprite.scale = new Vector3(folSize.x / mySize.x + 0.4f, folSize.y / mySize.y + 0.4f, 1);
 
 
 		toFol.rotation = rotBU;
@@ -57,7 +56,7 @@ public class Shadow : MonoBehaviour {
 	public void update() {
 		var rot = toFol.rotation;
 		// The center offset turns with the follower.
-		var pos = toFol.position + ((Quaternion)rot * diff);
+		var pos = toFol.position + (rot * diff);
 		pos += shadowDist;
 		// Every shadow sits at the same fixed depth.
 		pos.z = 100;

@@ -213,9 +213,7 @@ public class Shooter : BasicEnemy {
             Vector3 curAngle = aimTarget(shooters[0].transform.position, aimForOpponent);
             int it = shooters.Length;
             while (it-- > 0) {
-                Transform shooter = shooters[it];
-
-                shootProjectile(projectileSpeed, curAngle, shooter);
+                shootProjectile(projectileSpeed, curAngle, shooters[it]);
             }
             playShootSound();
             pup.WaitToDo(comeBackToIdle, 15);

@@ -38,13 +38,12 @@ public class ShopItem : MonoBehaviour {
 		var aux = 
 			from a in childs
 				where a.GetType().GetInterfaces().Any(k => k == typeof(IShopItem_component))
-				select (IShopItem_component)(object)a;
+				select (IShopItem_component)a;
 		
 		foreach (IShopItem_component comp in aux.ToArray()) {
 			comp.init(this);
 		}
-		System.Type mainCharStats = typeof (MainCharStatsVO);
-		field = mainCharStats.GetField(type);
+		field = typeof (MainCharStatsVO).GetField(type);
 		// The stat field must be an int and description needs one entry per level including max,
 		// so prices.Length + 1 entries.
 		level = (int)field.GetValue(Master.stats.mainStats);

@@ -26,7 +26,7 @@ public class SnakeHead : BasicEnemy {
     void spawnChenilleParts() {
         // Parts are filled from the last index down: the last part follows the head, and each
         // earlier part follows the one after it. Parts are also unparented from the head.
-        parts = new SnakePart[(int) numParts];
+        parts = new SnakePart[numParts];
         int i = numParts;
         Transform toFol = transform;
         var nextPos = transform.position;

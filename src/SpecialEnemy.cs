@@ -172,8 +172,7 @@ public class SpecialEnemy : BasicEnemy {
 		else if (lvl > 5) lvl = 5;
 	
         GameObject part = Pooled.instantiate("enemies/particles/coinExplosionLv" + lvl);
-		Vector3 pos = myTrans.position;
-		part.transform.position = pos;
+		part.transform.position = myTrans.position;
 		
 		part.GetComponent<NormalParticleExplosion>().explode(looksStraight, true);
 		AudioController.Play("ingame_loot_01");
