@@ -1956,7 +1956,7 @@ public partial class Level1 : BasicLevel
 		stepThreatening0.Add(new BC(s1,spawnSpanArray[29]));
 
 		//STEP BOSS
-		List<BC> stepThreatening1 = new List<BC>();
+		List<BC> bossStep = new List<BC>();
 		// The boss wave is a list with one entry. It reuses spawnSpanArray[0] as its span, so
 		// changing that value changes both the opening wave and this one.
 		s1 = new List<List<SVO> >
@@ -1968,12 +1968,10 @@ public partial class Level1 : BasicLevel
 				new SVO("10-10",new string[]{"bossBase"},"bottom","low","0-0","random",string.Empty,"auto")
 			}
 		};
-		stepThreatening1.Add(new BC(s1,spawnSpanArray[0]));
+		bossStep.Add(new BC(s1,spawnSpanArray[0]));
 
-		// steps gets two entries: the thirty waves of step1, then the single boss wave. The boss
-		// list goes into steps as its second entry, even though its variable name says
-		// threatening.
-		steps = new List<List<BC>> {step1, stepThreatening1};
+		// steps gets two entries: the thirty waves of step1, then the single boss wave.
+		steps = new List<List<BC>> {step1, bossStep};
 
 		// The second entry is an empty list, so stepsThreatening has as many entries as steps. The
 		// boss position holds no threatening waves.
