@@ -79,7 +79,7 @@ public class Beast : BasicEnemy {
 				lucky = luckyGO.GetComponent<Powerup>();
 				
 				lucky.myType = "potion";
-				lucky.lvl = (int)(GameMaster.mainStats.potion);
+				lucky.lvl = GameMaster.mainStats.potion;
 				
 				pos.z -= 10;
 				lucky.transform.position = pos;
@@ -89,12 +89,11 @@ public class Beast : BasicEnemy {
 				
 				totalRow++;
 			} else if (GameMaster.mainStats.bomb>0) {
-				GameObject bombo = Pooled.instantiate("bomb");
-				GameObject luckyGO = bombo;
+				GameObject luckyGO = Pooled.instantiate("bomb");
 				lucky = luckyGO.GetComponent<Powerup>();
 				
 				lucky.myType = "bomb";
-				lucky.lvl = (int)(GameMaster.mainStats.bomb);
+				lucky.lvl = GameMaster.mainStats.bomb;
 				
 				pos.z -= 10;
 				lucky.transform.position = pos;

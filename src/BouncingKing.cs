@@ -55,9 +55,7 @@ public class BouncingKing : SpecialEnemy {
 			inverter = -1;
 			looksStraight = true;
 		}
-        float varX = Random.Range(14, 15) * inverter;
-		
-		vX = varX;
+		vX = Random.Range(14, 15) * inverter;
 		vY = Random.Range(0, varY*0.5f) + varY*0.5f;
 		fX = 0.96f;
 		fY = 0.97f;

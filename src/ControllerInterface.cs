@@ -92,9 +92,7 @@ public class ControllerInterface : MonoBehaviour {
 
 	private Vector2 convertRawJoystickCoordinates (float x, float y, float deadzoneRadius)
 	{
-		Vector2 axisVector = new Vector2(x, y);
-
-		return axisVector;
+		return new Vector2(x, y);
 	}
 
 	private bool testIfRawCoordinatesAreInDeadzone (float x, float y, float radius)

@@ -30,9 +30,7 @@ public class FPM {
 
 	public static bool checkSpeed(MissionSlot mission) {
 		
-		int currentSpeed = (int)GameMaster.helper.speedMeter.curSpeed;
-		
-		mission.mission.advancement = (int)currentSpeed;
+		mission.mission.advancement = (int)GameMaster.helper.speedMeter.curSpeed;
 		
 		return mission.mission.advancement>=mission.mission.goal;
 	}
