@@ -87,9 +87,9 @@ public class BGPane : MonoBehaviour {
 	protected virtual void onPanelOutside(Transform trans) {
 		// Moves up by the stack's total height less one unit, so the panels overlap slightly and
 		// leave no gap.
-		var width = getBounds().size.y - 1f;
+		var stackHeight = getBounds().size.y - 1f;
 
-		trans.Translate(new Vector3(0, width, 0));
+		trans.Translate(new Vector3(0, stackHeight, 0));
 		var clone = new Transform[panels.Length];
 		Array.Copy(panels, 1, clone, 0, panels.Length - 1);
 		clone[panels.Length - 1] = trans;

@@ -10,9 +10,9 @@ public class BGPaneAdjust : MonoBehaviour {
 	void Start() {
 		var cam = GameObject.Find("gameplayCam").GetComponent<Camera>();
 
-		var cd = GameMaster.camShaker.transform.position;
-		cd.x = cd.y = 0f;
-		GameMaster.camShaker.transform.position = cd;
+		var shakerPos = GameMaster.camShaker.transform.position;
+		shakerPos.x = shakerPos.y = 0f;
+		GameMaster.camShaker.transform.position = shakerPos;
 
 		var x = 0f;
 		var pos = this.transform.position;

@@ -349,26 +349,26 @@ public class BossBase : BasicSimpleEntity, IPoolable
 		// When nothing threatening is left, cut the wait for the next batch to 7 ticks, but only
 		// once it exceeds 7, 33 or 73 ticks for tiers 2, 1 and 0.
 		if (nbThreatening == 0 && spawns.Count != 0) {
-			int temp = pup.GetWaitToDoTime("nextSpawnBatch");
+			int waitLeft = pup.GetWaitToDoTime("nextSpawnBatch");
 			if (upgLvl == 2) {
-				if (temp > 7) {
-					pup.changeWait ("nextSpawnBatch", -(temp - 7));
+				if (waitLeft > 7) {
+					pup.changeWait ("nextSpawnBatch", -(waitLeft - 7));
 				}
 			} else if (upgLvl == 1) {
-				if (temp > 33) {
-					pup.changeWait ("nextSpawnBatch", -(temp - 7));
+				if (waitLeft > 33) {
+					pup.changeWait ("nextSpawnBatch", -(waitLeft - 7));
 				}
 			} else {
-				if (temp > 73) {
-					pup.changeWait ("nextSpawnBatch", -(temp - 7));
+				if (waitLeft > 73) {
+					pup.changeWait ("nextSpawnBatch", -(waitLeft - 7));
 				}
 			}
 		}
 		// While a special wave runs and no door has been used yet (ratio 0), shorten the next
 		// batch to 15 ticks.
 		if (beingSpecial && calcDoorRatio() == 0) {
-			int temp = pup.GetWaitToDoTime ("nextSpawnBatch");
-			pup.changeWait ("nextSpawnBatch", -(temp - 15));
+			int waitLeft = pup.GetWaitToDoTime ("nextSpawnBatch");
+			pup.changeWait ("nextSpawnBatch", -(waitLeft - 15));
 		}
 	}
 

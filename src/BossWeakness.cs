@@ -89,7 +89,7 @@ public class BossWeakness : BasicBossEnemy {
 
 	override protected void spawnBonus()
 	{
-		int mMultPowsInc = 0;
+		int coinIndex = 0;
 		spawnBasicLifePack(2);
 		int[] golds = new int[] { 1, 1, 2, 2, 3, 3, 4, 4, 5, 5, 5 };
 		Vector3 basePos = myTrans.position;
@@ -114,7 +114,7 @@ public class BossWeakness : BasicBossEnemy {
 			p.transform.position = basePos;
 			p.init2 ();
 			// Each later coin gets more horizontal speed, so they spread apart.
-			p.vX *= .5f + .5f * ( ++mMultPowsInc );
+			p.vX *= .5f + .5f * ( ++coinIndex );
 		}
 	}
 

@@ -131,10 +131,10 @@ public class Button : UI
 
                 // If it is still inactive in the hierarchy, an ancestor is off; detaching from the
                 // parent lets the messages run, and the parent is reattached afterwards.
-                bool isHidden = gameObject.activeInHierarchy;
+                bool isActiveInHierarchy = gameObject.activeInHierarchy;
                 Transform parent = transform.parent;
                
-                if(!isHidden)
+                if(!isActiveInHierarchy)
                  transform.parent = null;
                 
                 if(value)
@@ -144,7 +144,7 @@ public class Button : UI
 
                 gameObject.SetActive(isActive);
 
-                if(!isHidden)
+                if(!isActiveInHierarchy)
                   transform.parent = parent;
             }
             // Stored even when unchanged, so a repeated value sends no message.

@@ -23,10 +23,10 @@ public class ControllerPage : MonoBehaviour {
 	[SerializeField]
 	private string [] otherCommands;
 	public string type = "Arrows"; // Horizontal, Vertical, Arrows 
-	private System.Reflection.MethodInfo [] otheS;
-	private System.Reflection.MethodInfo confS;
-	private System.Reflection.MethodInfo cancS;
-	private System.Reflection.MethodInfo starS;
+	private System.Reflection.MethodInfo [] otherMethods;
+	private System.Reflection.MethodInfo confirmMethod;
+	private System.Reflection.MethodInfo cancelMethod;
+	private System.Reflection.MethodInfo startMethod;
 	private FPI fpi;
 	bool isEnabled;
 	private UI uiElem;
@@ -54,25 +54,25 @@ public class ControllerPage : MonoBehaviour {
 		fpi = FPI.instance;
 		if (otherCommands != null) {
 
-			otheS = new System.Reflection.MethodInfo[otherCommands.Length];
-			int I = otheS.Length;
+			otherMethods = new System.Reflection.MethodInfo[otherCommands.Length];
+			int I = otherMethods.Length;
 			while(I-- > 0){
 				// "activateSelected" is handled in onInput by selecting the current button, so no
 				// method is looked up for it.
 				if(otherCommands[I]!=string.Empty && otherCommands[I] != "activateSelected"){
-					otheS[I] = fpi.GetType().GetMethod(otherCommands[I]);
+					otherMethods[I] = fpi.GetType().GetMethod(otherCommands[I]);
 				}
 			}
 		}
 		myButtons = aux.ToArray();
 		if(confirmScript!=string.Empty && confirmScript != "activateSelected"){
-			confS = fpi.GetType().GetMethod(confirmScript);
+			confirmMethod = fpi.GetType().GetMethod(confirmScript);
 		}
 		if(cancelScript!=string.Empty && cancelScript != "activateSelected"){
-			cancS = fpi.GetType().GetMethod(cancelScript);
+			cancelMethod = fpi.GetType().GetMethod(cancelScript);
 		}
 		if(startScript!=string.Empty && startScript != "activateSelected"){
-			starS = fpi.GetType().GetMethod(startScript);
+			startMethod = fpi.GetType().GetMethod(startScript);
 		}
 	}
 
@@ -200,8 +200,8 @@ public class ControllerPage : MonoBehaviour {
 					// Positive polarity means confirm and negative means cancel on the same
 					// "Confirm" axis.
 					if(inputPolar>0){
-						if(confS!=null && confirmScript != string.Empty){
-							confS.Invoke(fpi, new object [] {uiElem});
+						if(confirmMethod!=null && confirmScript != string.Empty){
+							confirmMethod.Invoke(fpi, new object [] {uiElem});
 						}
 						else if(selectedButton!=null){
 							selectedButton.select();
@@ -213,8 +213,8 @@ public class ControllerPage : MonoBehaviour {
 							if(selectedButton!=null){
 								selectedButton.select();
 							}
-						} else if (cancS != null){
-							cancS.Invoke(fpi, new object [] {uiElem});
+						} else if (cancelMethod != null){
+							cancelMethod.Invoke(fpi, new object [] {uiElem});
 						} else {
 							SendMessage("Cancel", SendMessageOptions.DontRequireReceiver );
 						}
@@ -224,8 +224,8 @@ public class ControllerPage : MonoBehaviour {
 						if(selectedButton != null){
 							selectedButton.select();
 						} 
-					}else if(starS != null){
-						starS.Invoke(fpi, new object [] {uiElem});
+					}else if(startMethod != null){
+						startMethod.Invoke(fpi, new object [] {uiElem});
 					}else {
 						SendMessage(inputType, SendMessageOptions.DontRequireReceiver);
 					}
@@ -240,9 +240,9 @@ public class ControllerPage : MonoBehaviour {
 					if(currentInput == 0)
 						currentInput = 100;
 					--currentInput;
-					if(otheS.Length > currentInput){
-						if (otheS[currentInput] != null){
-							otheS[currentInput].Invoke(fpi, new object [] {uiElem});
+					if(otherMethods.Length > currentInput){
+						if (otherMethods[currentInput] != null){
+							otherMethods[currentInput].Invoke(fpi, new object [] {uiElem});
 						} else {
 							if (otherCommands[currentInput] == "activateSelected" && selectedButton != null){
 								selectedButton.select();
@@ -312,27 +312,27 @@ public class ControllerPage : MonoBehaviour {
 			proximityY = proxY;
 			return false;
 		}
-		float axX = (obj.transform.position.x - pos.x);
-		float ax = Mathf.Abs(axX);
+		float dx = (obj.transform.position.x - pos.x);
+		float absDx = Mathf.Abs(dx);
 		// Buttons within 20 units horizontally count as the same column and are skipped, and only
 		// those on the side given by polar qualify.
-		if(ax > 20f && (axX > 0) == polar > 0){
-			if(prox + 20f < ax){
+		if(absDx > 20f && (dx > 0) == polar > 0){
+			if(prox + 20f < absDx){
 				proximity = prox;
 				proximityY = proxY;
 				return false;
 			}
-			float axy = (obj.transform.position.y - pos.y);
-			float ayx = Mathf.Abs(axy);
+			float dy = (obj.transform.position.y - pos.y);
+			float absDy = Mathf.Abs(dy);
 			// Without horizontalPriority, a button more than 30 units off vertically is not a
 			// horizontal neighbour.
-			if(proxY + 20f < ayx || (ayx > 30f && !horizontalPriority)){
+			if(proxY + 20f < absDy || (absDy > 30f && !horizontalPriority)){
 				proximity = prox;
 				proximityY = proxY;
 				return false;
 			}
-			proximity = ax;
-			proximityY = ayx;
+			proximity = absDx;
+			proximityY = absDy;
 			return true;
 		}else {
 			proximity = prox;
@@ -349,25 +349,25 @@ public class ControllerPage : MonoBehaviour {
 			proximityY = proxY;
 			return false;
 		}
-		float ay = (obj.transform.position.y - pos.y);
-		float ayx = Mathf.Abs(ay);
-		if(ayx > 20f && (ay > 0)== polar > 0){
-			if(proxY + 20f < ayx){
+		float dy = (obj.transform.position.y - pos.y);
+		float absDy = Mathf.Abs(dy);
+		if(absDy > 20f && (dy > 0)== polar > 0){
+			if(proxY + 20f < absDy){
 				proximity = prox;
 				proximityY = proxY;
 				return false;
 			}
-			float axy = (obj.transform.position.x - pos.x);
-			float ax = Mathf.Abs(axy);
+			float dx = (obj.transform.position.x - pos.x);
+			float absDx = Mathf.Abs(dx);
 			// With horizontalPriority, vertical moves reject buttons more than 30 units off
 			// horizontally.
-			if(prox + 20f < ax || (ax > 30f && horizontalPriority)){
+			if(prox + 20f < absDx || (absDx > 30f && horizontalPriority)){
 				proximity = prox;
 				proximityY = proxY;
 				return false;
 			}
-			proximity = ax;
-			proximityY = ayx;
+			proximity = absDx;
+			proximityY = absDy;
 			return true;
 		}else {
 			proximity = prox;

@@ -4,26 +4,26 @@ using UnityEngine;
 /// Lets a nested page become active only while its parent button is highlighted.
 /// </summary>
 public class ControllerSubSection : MonoBehaviour {
-	ControllerPage iControl;
+	ControllerPage page;
 
 	void Start () {
-		iControl = GetComponent<ControllerPage>();
+		page = GetComponent<ControllerPage>();
 	}
 	
 	void highlight(){
-		iControl.enableOnSub();
+		page.enableOnSub();
 	}
 
 	void highlightInstant(){
-		iControl.enableOnSub();
+		page.enableOnSub();
 	}
 
 	void unhighlight(){
-		iControl.disableOnSub();
+		page.disableOnSub();
 	}
 
 	void unhighlightInstant(){
-		iControl.disableOnSub();
+		page.disableOnSub();
 	}
 
 }

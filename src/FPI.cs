@@ -420,7 +420,7 @@ public class FPI{
 	}
 	
 	private void onMissionAccomplished(string p){
-		MissionVO vo = (MissionVO)MissionMaster.slots[int.Parse(p)].mission;
+		MissionVO vo = MissionMaster.slots[int.Parse(p)].mission;
 		MissionPopup.showPopup(vo.pic,vo.description);
 	}
 	
@@ -851,8 +851,8 @@ public class FPI{
 		}
 		page = UI.getPage(moviePath);
 		
-		movie = ((Transform)(page.transform.FindChild("Movie"))).renderer.material.mainTexture as MovieTexture;
-		snd = ((Transform)(page.transform.FindChild("Movie"))).GetComponent<AudioSource>();
+		movie = page.transform.FindChild("Movie").renderer.material.mainTexture as MovieTexture;
+		snd = page.transform.FindChild("Movie").GetComponent<AudioSource>();
 		numFrame = (int)((movie.duration-1f)*60);
 		this.todoAfter = todoAfter;
 		canCancel = cancel;
@@ -1248,16 +1248,16 @@ public class FPI{
 	/// Item names use two-digit numbers, e.g. 3 gives "princessOutline03" and 10 gives
 	/// "princessOutline10".
 	/// </summary>
-	private DebriefItem accessDebriefPrincess(int num2){
-		string str2;
-		if(num2<10){str2 = "0"+num2;}else{str2 = num2.ToString();}
-		return UI.getItem("princessOutline"+str2).GetComponent<DebriefItem>();
+	private DebriefItem accessDebriefPrincess(int floor){
+		string twoDigits;
+		if(floor<10){twoDigits = "0"+floor;}else{twoDigits = floor.ToString();}
+		return UI.getItem("princessOutline"+twoDigits).GetComponent<DebriefItem>();
 	}
 	
-	private DebriefItem accessDebriefItem(int num2){
-		string str2;
-		if(num2<10){str2 = "0"+num2;}else{str2 = num2.ToString();}
-		return UI.getItem("circle"+str2).GetComponent<DebriefItem>();
+	private DebriefItem accessDebriefItem(int floor){
+		string twoDigits;
+		if(floor<10){twoDigits = "0"+floor;}else{twoDigits = floor.ToString();}
+		return UI.getItem("circle"+twoDigits).GetComponent<DebriefItem>();
 	}
 	
 	/// <summary>

@@ -404,17 +404,17 @@ public class GameHelper {
 	public string timify(int time){
 		var minutes = (Mathf.FloorToInt(time/600));
 		var seconds = (Mathf.FloorToInt((time % 600)/10));
-		var hundredth = (Mathf.FloorToInt((time % 600) % 10));
-		string timer = minutes.ToString();
-		string timer2 = seconds.ToString();
-		string timer3 = hundredth.ToString();
+		var tenths = (Mathf.FloorToInt((time % 600) % 10));
+		string minutesText = minutes.ToString();
+		string secondsText = seconds.ToString();
+		string tenthsText = tenths.ToString();
 		if (minutes < 10){
-			timer = "0" + minutes;
+			minutesText = "0" + minutes;
 		}
 		if (seconds < 10){
-			timer2 = "0" + seconds;
+			secondsText = "0" + seconds;
 		}
-		return timer + ":" + timer2 + ":" + timer3 +"0";
+		return minutesText + ":" + secondsText + ":" + tenthsText +"0";
 	}
 
 	public int combo{
