@@ -194,7 +194,7 @@ public class Lava : MonoBehaviour {
 				}
 				
 				prevInSight=true;
-			};		
+			}		
 			float retardius = GameMaster.helper.globalSpeed*0.01f;
 			
 			// Faster world scroll slows the lava, e.g. globalSpeed 200 halves it; below 100 it is
@@ -228,7 +228,7 @@ public class Lava : MonoBehaviour {
 		float lavaSpeed = lvY;
 		Vector3 pos = myTrans.position;
 		float posY = pos.y;
-		posY = posY+= lavaSpeed;
+		posY += lavaSpeed;
 		
 		if (posY>0) {
 			posY=0;

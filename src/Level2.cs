@@ -20,9 +20,7 @@ public class Level2 : BasicLevel {
         List<BC> listDanger = new List<BC>();
 
         List<List<SVO>> all;
-        // isTogether and all begin as the same list, so every wave added through isTogether lands
-        // in the filler BC built below.
-        List<List<SVO>>	isTogether = all = new List<List<SVO>>();
+        all = new List<List<SVO>>();
 
         List<SVO>  nextWave = new List<SVO>();
 
@@ -33,25 +31,25 @@ public class Level2 : BasicLevel {
 		nextWave.Add(new SVO("0-60", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("30-90", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("0-60", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
-		isTogether.Add(nextWave);
+		all.Add(nextWave);
 		
 		nextWave = new List<SVO>();
 		nextWave.Add(new SVO("0-60", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "", "150-300"));
 		nextWave.Add(new SVO("30-90", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("60-120", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
-		isTogether.Add(nextWave);
+		all.Add(nextWave);
 
 		nextWave = new List<SVO>();
 		nextWave.Add(new SVO("0-60", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("30-90", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "", "150-300"));
 		nextWave.Add(new SVO("60-120", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
-		isTogether.Add(nextWave);
+		all.Add(nextWave);
 
 		nextWave = new List<SVO>();
 		nextWave.Add(new SVO("0-60", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("30-90", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("60-120", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "", "150-300"));
-		isTogether.Add(nextWave);
+		all.Add(nextWave);
 
 
 		// fixedSide "right" and "left" pin these two flyers to opposite walls instead of a random
@@ -60,27 +58,25 @@ public class Level2 : BasicLevel {
 		nextWave.Add(new SVO("0-60", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "right", "150-300"));
 		nextWave.Add(new SVO("30-90", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "left", "150-300"));
 		nextWave.Add(new SVO("60-120", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
-		isTogether.Add(nextWave);
+		all.Add(nextWave);
 
 		nextWave = new List<SVO>();
 		nextWave.Add(new SVO("0-60", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "right", "150-300"));
 		nextWave.Add(new SVO("30-90", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("60-120", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "left", "150-300"));
-		isTogether.Add(nextWave);
+		all.Add(nextWave);
 
 
 		nextWave = new List<SVO>();
 		nextWave.Add(new SVO("0-60", new string[]{"basicLvX"}, "120-600", "aver", "lightAngle", "random", "", "auto"));
 		nextWave.Add(new SVO("30-90", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "right", "150-300"));
 		nextWave.Add(new SVO("60-120", new string[]{"flyingLvX"}, "sides", "6-9", "1-10", "inward", "left", "150-300"));
-		isTogether.Add(nextWave);
+		all.Add(nextWave);
 
         // Built before all is reassigned, so this BC keeps the seven filler waves.
-        BC bc = new BC(all, 100);
-        list.Add(bc);
+        list.Add(new BC(all, 100));
 
-        // From here on all is a new list for the danger pool; isTogether still points at the
-        // filler list.
+        // From here on all is a new list for the danger pool.
         all = new List<List<SVO>>();
 
 		nextWave = new List<SVO>();
@@ -125,8 +121,7 @@ public class Level2 : BasicLevel {
 		all.Add(nextWave);
 
 
-		BC bcDanger = new BC(all, 100);
-		listDanger.Add(bcDanger);
+		listDanger.Add(new BC(all, 100));
 
 
 

@@ -135,9 +135,9 @@ public class LevelEventMonitor {
 		}
 	}
 
-	private void spawnFloor(LevelEvent evnt, float currentDist, bool isBroken, bool isConcrete) {
+	private void spawnFloor(LevelEvent evnt, float currentDist, bool isBroken, bool isLastCage) {
 		GameObject g;
-		if(isConcrete) {
+		if(isLastCage) {
 			g = Pooled.instantiate("cageMetal");
 		} else {
 			g = Pooled.instantiate("cage");
@@ -153,8 +153,8 @@ public class LevelEventMonitor {
 		g.transform.position = pos;
 		Cage c = g.GetComponent<Cage>();
 		c.isBroken = isBroken;
-		c.isLast = isConcrete;
-		c.isLocked = isConcrete && !Master.stats.finishedMissions;
+		c.isLast = isLastCage;
+		c.isLocked = isLastCage && !Master.stats.finishedMissions;
 
 		c.init2();
 
@@ -195,8 +195,7 @@ public class LevelEventMonitor {
 	}
 	
 	static int setNextInfDoor(int nextInfDoor, int numDoors) {
-		// The += changes only the parameter copy; the returned sum is what matters.
-		return nextInfDoor += 15000 + 5000 * numDoors;
+		return nextInfDoor + 15000 + 5000 * numDoors;
 	}
 	
 	/// <summary>

@@ -74,9 +74,9 @@ public class MissionMaster : MonoBehaviour {
 	
 	public static void registerAchievement(AchievementSlot slot) {
 		// The array is rebuilt on every registration, which is fine for a handful of achievements.
-		List<AchievementSlot> slots = new List<AchievementSlot>(achievements);
-		slots.Add(slot);
-		achievements = slots.ToArray();
+		List<AchievementSlot> list = new List<AchievementSlot>(achievements);
+		list.Add(slot);
+		achievements = list.ToArray();
 	}
 
 	public static void startMissions() {
@@ -320,10 +320,10 @@ public class MissionMaster : MonoBehaviour {
 		return missionNull;
 	}
 	
-	private static bool groupAlreadyTaken(string p) {
+	private static bool groupAlreadyTaken(string group) {
 		foreach(MissionSlot slot in slots) {
 			//Check if there is a group of the same type enabled
-			if(slot.mission != null && slot.mission.group == p && (slot.mission.missionStatus == MissionStatus.chosen || slot.mission.missionStatus == MissionStatus.disabled)) {
+			if(slot.mission != null && slot.mission.group == group && (slot.mission.missionStatus == MissionStatus.chosen || slot.mission.missionStatus == MissionStatus.disabled)) {
 				return true;
 			}
 		}
