@@ -205,8 +205,8 @@ public class MainChar : BasicEntity
 		this.lifeHud = UI.getItem("Lives").GetComponent<PucksCollection>();
 		// Spawns the rocket prefab matching the equipped rocket level; prefab names are 1-based
 		// while the stat is 0-based.
-		GameObject original = Pooled.instantiate("MainChar/rocket" + (this.myStats.rocket + 1));
-		original.GetComponent<Rocket>().start(GameObject.Find("altarPoint").transform.position);
+		GameObject rocketObject = Pooled.instantiate("MainChar/rocket" + (this.myStats.rocket + 1));
+		rocketObject.GetComponent<Rocket>().start(GameObject.Find("altarPoint").transform.position);
 		// getStats must run before mountArmor and before maxLife feeds the life HUD below.
 		this.getStats();
 		this.mountArmor(false);
@@ -383,16 +383,16 @@ public class MainChar : BasicEntity
 		// Sparkles only during the first half of the last 120-frame window and above; the modulo
 		// period shrinks with higher potions. Example: potion 3 gives period (8-3)*0.5 = 2.5, so a
 		// sparkle roughly every 2-3 frames.
-		if ((float)this.powerTime > (float)120 / 2f && (float)this.powerTime % ((8f - (float)this.myStats.potion) * 0.5f) < 0.8f)
+		if (this.powerTime > 120 / 2f && this.powerTime % ((8f - this.myStats.potion) * 0.5f) < 0.8f)
 		{
 			Sparkle component = Pooled.instantiate("Sparkle").GetComponent<Sparkle>();
 			component.transform.position = this.myTrans.position;
 			Vector3 position = component.transform.position;
 			int offsetX = UnityEngine.Random.Range(-30, 30);
-			position += new Vector3((float)offsetX, (float)UnityEngine.Random.Range(-30, 30), 0.01f);
+			position += new Vector3(offsetX, UnityEngine.Random.Range(-30, 30), 0.01f);
 			component.transform.position = position;
 			// Potion levels are 1-based while the color table is 0-based.
-			component.spark(this.superPower.colors[this.myStats.potion - 1], new Vector3(this.vX * 0.4f - (float)offsetX * 0.04f, this.vY * 0.1f), this.myStats.potion, 1f);
+			component.spark(this.superPower.colors[this.myStats.potion - 1], new Vector3(this.vX * 0.4f - offsetX * 0.04f, this.vY * 0.1f), this.myStats.potion, 1f);
 		}
 	}
 
@@ -482,10 +482,9 @@ public class MainChar : BasicEntity
 	private void spawnRockets()
 	{
 		LocalVIP[] componentsInChildren = base.GetComponentsInChildren<LocalVIP>();
-		LocalVIP[] array = componentsInChildren;
-		for (int i = 0; i < array.Length; i++)
+		for (int i = 0; i < componentsInChildren.Length; i++)
 		{
-			LocalVIP localVIP = array[i];
+			LocalVIP localVIP = componentsInChildren[i];
 			GameObject gameObject = Pooled.instantiate("burritoRocket");
 			gameObject.GetComponentInChildren<Timeline>().Play();
 			gameObject.transform.parent = this.myTrans;
@@ -554,7 +553,7 @@ public class MainChar : BasicEntity
 				heightFactor = 0f;
 			}
 			heightFactor *= 0.006f;
-			this.pup.WaitToDo(new Action(this.canPressNow), (int)((float)this.cooldown + heightFactor), "canSpeed");
+			this.pup.WaitToDo(new Action(this.canPressNow), (int)(this.cooldown + heightFactor), "canSpeed");
 			// stomping clears on the next frame, after the current collision handling finishes.
 			this.pup.WaitToDo(delegate
 			{
@@ -613,7 +612,7 @@ public class MainChar : BasicEntity
 			GameMaster.camShaker.shock(10, 10f, 9f, 10, 0.5f, 0);
 			// Each door passed makes a fall 6% harsher. Example: penalty 0.1 with 5 doors gives
 			// 0.1 + 0.1*0.06*5 = 0.13, so 13% speed lost.
-			float penalty = this.fallPenalty + this.fallPenalty * 0.06f * (float)LevelEventMonitor.numDoors;
+			float penalty = this.fallPenalty + this.fallPenalty * 0.06f * LevelEventMonitor.numDoors;
 			GameMaster.helper.globalSpeed *= 1f - penalty;
 			float distFactor = GameMaster.helper.currentDist / 2000f;
 			if (distFactor > 1f)
@@ -965,10 +964,9 @@ public class MainChar : BasicEntity
 		this.fist.renderer.enabled = false;
 		PuppetMaster.WaitToDo(new Action(this.continueYo), 26, "dieProgress", ActiveState.Generic);
 		ShadowCaster[] componentsInChildren = base.GetComponentsInChildren<ShadowCaster>();
-		ShadowCaster[] array = componentsInChildren;
-		for (int i = 0; i < array.Length; i++)
+		for (int i = 0; i < componentsInChildren.Length; i++)
 		{
-			ShadowCaster shadowCaster = array[i];
+			ShadowCaster shadowCaster = componentsInChildren[i];
 			shadowCaster.visible = false;
 		}
 	}
@@ -1138,12 +1136,12 @@ public class MainChar : BasicEntity
 		// 20 sparkles at random angles; Mathf takes radians, so the angle steps are radians.
 		while (count-- > 0)
 		{
-			angle += (float)UnityEngine.Random.Range(15, 5);
-			float distance = (float)UnityEngine.Random.Range(4, 16);
+			angle += UnityEngine.Random.Range(15, 5);
+			float distance = UnityEngine.Random.Range(4, 16);
 			Sparkle component = Pooled.instantiate("Sparkle").GetComponent<Sparkle>();
 			component.transform.position = this.myTrans.position;
 			Vector3 position = component.transform.position;
-			position += new Vector3((float)UnityEngine.Random.Range(-30, 30), (float)UnityEngine.Random.Range(-30, 30), 0.01f);
+			position += new Vector3(UnityEngine.Random.Range(-30, 30), UnityEngine.Random.Range(-30, 30), 0.01f);
 			component.transform.position = position;
 			component.spark(this.superPower.colors[this.myStats.potion - 1], new Vector3(Mathf.Cos(angle) * distance, Mathf.Sin(angle) * distance), this.myStats.potion, 0.8f);
 		}
@@ -1261,11 +1259,11 @@ public class MainChar : BasicEntity
 	private void ComboBoost()
 	{
 		// Each bonus level adds 15 speed: bonus 2 gives 10 + 30 = 40.
-		int comboProgress = 10 + this.myStats.bonus * 15;
-		MissionMaster.incrementMission("speedBonusGenerated", comboProgress);
-		GameMaster.helper.globalSpeed += (float)comboProgress;
+		int speedBonus = 10 + this.myStats.bonus * 15;
+		MissionMaster.incrementMission("speedBonusGenerated", speedBonus);
+		GameMaster.helper.globalSpeed += speedBonus;
 		GameObject gameObject = GameMaster.helper.showPopup("comboPopup", this.myTrans.position);
-		gameObject.GetComponent<PtsClip>().init2(comboProgress, false, false);
+		gameObject.GetComponent<PtsClip>().init2(speedBonus, false, false);
 		GameMaster.camShaker.shake(50, 4f, 4f, 8, 0.8f);
 		this.comboMeter.boost();
 		UI.getPage("speedFX").show(false, false);
@@ -1279,7 +1277,7 @@ public class MainChar : BasicEntity
 		}
 		this.sequence = new Sequence();
 		AudioController.Play("launch", null);
-		this.sequence.Append(HOTween.To(GameMaster.cam.transform, 0.2f, new TweenParms().Ease(EaseType.EaseOutQuad).Prop("localPosition", new PlugVector3Y(this.posCam.y + 40f + (float)(8 * this.myStats.bonus)), true)));
+		this.sequence.Append(HOTween.To(GameMaster.cam.transform, 0.2f, new TweenParms().Ease(EaseType.EaseOutQuad).Prop("localPosition", new PlugVector3Y(this.posCam.y + 40f + 8 * this.myStats.bonus), true)));
 		this.sequence.Append(HOTween.To(GameMaster.cam.transform, 0.8f, new TweenParms().Ease(EaseType.EaseInOutQuad).Prop("localPosition", new PlugVector3Y(this.posCam.y), true)));
 		this.sequence.Play();
 	}
