@@ -385,14 +385,14 @@ public class MainChar : BasicEntity
 		// sparkle roughly every 2-3 frames.
 		if (this.powerTime > 120 / 2f && this.powerTime % ((8f - this.myStats.potion) * 0.5f) < 0.8f)
 		{
-			Sparkle component = Pooled.instantiate("Sparkle").GetComponent<Sparkle>();
-			component.transform.position = this.myTrans.position;
-			Vector3 position = component.transform.position;
+			Sparkle sparkle = Pooled.instantiate("Sparkle").GetComponent<Sparkle>();
+			sparkle.transform.position = this.myTrans.position;
+			Vector3 position = sparkle.transform.position;
 			int offsetX = UnityEngine.Random.Range(-30, 30);
 			position += new Vector3(offsetX, UnityEngine.Random.Range(-30, 30), 0.01f);
-			component.transform.position = position;
+			sparkle.transform.position = position;
 			// Potion levels are 1-based while the color table is 0-based.
-			component.spark(this.superPower.colors[this.myStats.potion - 1], new Vector3(this.vX * 0.4f - offsetX * 0.04f, this.vY * 0.1f), this.myStats.potion, 1f);
+			sparkle.spark(this.superPower.colors[this.myStats.potion - 1], new Vector3(this.vX * 0.4f - offsetX * 0.04f, this.vY * 0.1f), this.myStats.potion, 1f);
 		}
 	}
 
@@ -485,12 +485,12 @@ public class MainChar : BasicEntity
 		for (int i = 0; i < componentsInChildren.Length; i++)
 		{
 			LocalVIP localVIP = componentsInChildren[i];
-			GameObject gameObject = Pooled.instantiate("burritoRocket");
-			gameObject.GetComponentInChildren<Timeline>().Play();
-			gameObject.transform.parent = this.myTrans;
-			gameObject.transform.localPosition = localVIP.transform.localPosition;
+			GameObject rocket = Pooled.instantiate("burritoRocket");
+			rocket.GetComponentInChildren<Timeline>().Play();
+			rocket.transform.parent = this.myTrans;
+			rocket.transform.localPosition = localVIP.transform.localPosition;
 			// Each spawned rocket returns to its pool after 25 frames.
-			gameObject.GetComponentInChildren<Puppet>().WaitToDo(new Action(gameObject.GetComponent<Pooled>().pool), 25, "hide");
+			rocket.GetComponentInChildren<Puppet>().WaitToDo(new Action(rocket.GetComponent<Pooled>().pool), 25, "hide");
 		}
 	}
 
@@ -565,15 +565,15 @@ public class MainChar : BasicEntity
 	private void createDetonatorExplosion()
 	{
 		AudioController.Play("boom_generic", null);
-		GameObject gameObject = Pooled.instantiate("DetExplosion");
-		Explosion component = gameObject.GetComponent<Explosion>();
-		component.damage = this.currentDamage;
-		component.myMaster = this;
-		component.fromBomb = false;
+		GameObject explosionObject = Pooled.instantiate("DetExplosion");
+		Explosion explosion = explosionObject.GetComponent<Explosion>();
+		explosion.damage = this.currentDamage;
+		explosion.myMaster = this;
+		explosion.fromBomb = false;
 		Vector3 position = this.myTrans.position;
 		position.z -= 10f;
-		component.transform.position = position;
-		component.init2();
+		explosion.transform.position = position;
+		explosion.init2();
 	}
 
 	public void canPressNow()
@@ -749,24 +749,24 @@ public class MainChar : BasicEntity
 
 	public override void onAttackCol(GameObject other, Bounds bounds)
 	{
-		BasicEnemy component = other.GetComponent<BasicEnemy>();
+		BasicEnemy enemy = other.GetComponent<BasicEnemy>();
 		// Hits count only while moving down, so the hero never damages enemies while rising.
-		if (!this.isDead && component != null && this.vY < 0f)
+		if (!this.isDead && enemy != null && this.vY < 0f)
 		{
-			component.touchHeight = bounds.max.y;
-			this.touchEnem(component);
-			component.onWeakCol(other, bounds);
+			enemy.touchHeight = bounds.max.y;
+			this.touchEnem(enemy);
+			enemy.onWeakCol(other, bounds);
 		}
 	}
 
 	public override void onWeakCol(GameObject other, Bounds bounds)
 	{
-		BasicEnemy component = other.GetComponent<BasicEnemy>();
-		if (component != null)
+		BasicEnemy enemy = other.GetComponent<BasicEnemy>();
+		if (enemy != null)
 		{
 			// When the enemy reports a hit, the hero bounces away and takes damage unless
 			// protected.
-			if (!this.isDead && component.onAttackColTouched(this))
+			if (!this.isDead && enemy.onAttackColTouched(this))
 			{
 				this.bounce();
 				this.onHurted(other);
@@ -1138,12 +1138,12 @@ public class MainChar : BasicEntity
 		{
 			angle += UnityEngine.Random.Range(15, 5);
 			float distance = UnityEngine.Random.Range(4, 16);
-			Sparkle component = Pooled.instantiate("Sparkle").GetComponent<Sparkle>();
-			component.transform.position = this.myTrans.position;
-			Vector3 position = component.transform.position;
+			Sparkle sparkle = Pooled.instantiate("Sparkle").GetComponent<Sparkle>();
+			sparkle.transform.position = this.myTrans.position;
+			Vector3 position = sparkle.transform.position;
 			position += new Vector3(UnityEngine.Random.Range(-30, 30), UnityEngine.Random.Range(-30, 30), 0.01f);
-			component.transform.position = position;
-			component.spark(this.superPower.colors[this.myStats.potion - 1], new Vector3(Mathf.Cos(angle) * distance, Mathf.Sin(angle) * distance), this.myStats.potion, 0.8f);
+			sparkle.transform.position = position;
+			sparkle.spark(this.superPower.colors[this.myStats.potion - 1], new Vector3(Mathf.Cos(angle) * distance, Mathf.Sin(angle) * distance), this.myStats.potion, 0.8f);
 		}
 	}
 
