@@ -33,10 +33,6 @@ public class BasicLevel : MonoBehaviour
     /// Listens from Awake; OnDestroy must cancel it or a destroyed level keeps getting
     /// called.
     /// </summary>
-    public BasicLevel()
-    {
-    }
-
     void Awake()
     {
         GameMaster.caller.Listen("initializeGameplay", setTimeline);
