@@ -15,6 +15,8 @@ public class BGPaneCustom : BGPane {
 	}
 
 	protected override void init2() {
+		// init2 runs at Start, before "ready" may have set the camera that insideScreen reads.
+		cam = GameObject.Find("gameplayCam").GetComponent<Camera>();
 		var list = new List<Transform>();
 		var pool = new List<Transform>();
 

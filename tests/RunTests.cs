@@ -205,11 +205,24 @@ public class RunTests
 	[Fact]
 	public void J4_a_story_run_builds_the_schedule_and_gives_the_hero_his_stats_and_rocket()
 	{
+		BGPaneCustom pane = null;
 		StartRun(() => {
 			Master.stats.mainStats.armor = 1;
 			Master.stats.mainStats.rocket = 2;
+			// A background pane that starts with the scene, before the helper exists: one panel
+			// on screen, two off it.
+			Action build = Host.sceneBuilders["gameplay"];
+			Host.sceneBuilders["gameplay"] = () => {
+				build();
+				var bg = Go("bgPane", null);
+				foreach(float y in new[] { 0f, 5000f, 6000f })
+					Spr("panel", bg.transform).transform.position = new Vector3(0, y, 0);
+				pane = bg.AddComponent<BGPaneCustom>();
+			};
 		});
 		NoExceptions();
+		// The one on screen, and one drawn from the two off it.
+		Assert.Equal(2, Get<Transform[]>(pane, "panels").Length);
 		GameHelper helper = GameMaster.helper;
 		Assert.Equal(11, helper.doors.Length);
 		Assert.Equal(30, helper.currentLevel.steps[0].Count);
